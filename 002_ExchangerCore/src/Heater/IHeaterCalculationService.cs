@@ -1,0 +1,10 @@
+namespace ExchangerCore.Heater
+{
+    public interface IHeaterCalculationService
+    {
+        /// <summary>
+        /// Reports the outcome as a status rather than by throwing.
+        /// </summary>
+        CalculationStatus Calculate(HeaterModel coolerModel, Price price);
+    }
+}

@@ -1,0 +1,55 @@
+namespace ExchangerCore
+{
+    /// <summary>
+    /// A fin coating option. TotalPrice raises change notifications so the UI updates after
+    /// repricing.
+    /// </summary>
+    public class Protection : NotifyProperty
+    {
+        #region Variables
+
+        double _totalPrice;
+
+        #endregion
+
+        #region Properties
+
+        public string Name { get; set; }
+
+        public string Description { get; set; }
+
+        public double Thickness { get; set; }
+
+        public double Density { get; set; }
+
+        public double Conductivity { get; set; }
+
+        public double MaterialPrice { get; set; }
+
+        public double TotalPrice
+        {
+            get { return _totalPrice; }
+            set { RaiseAndSetIfChanged(ref _totalPrice, value); }
+        }
+
+        #endregion
+
+        #region Constructor
+
+        /// <summary>
+        /// The parameter Thickness shares the property's name, which is why the property is
+        /// assigned through this.
+        /// </summary>
+        public Protection(string name, string description, double Thickness, double density, double conductivity, double materialPrice)
+        {
+            Name = name;
+            Description = description;
+            this.Thickness = Thickness;
+            Density = density;
+            Conductivity = conductivity;
+            MaterialPrice = materialPrice;
+        }
+
+        #endregion
+    }
+}
