@@ -1,4 +1,3 @@
-using ExchangerCore.Annotations;
 using Xceed.Wpf.Toolkit.PropertyGrid.Attributes;
 using System.ComponentModel;
 

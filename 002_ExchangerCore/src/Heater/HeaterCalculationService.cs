@@ -246,7 +246,7 @@ namespace ExchangerCore.Heater
 				: tec.Tube.IntervalOnHeight;
 			// Ratio of the developed fin length to the flat length over one slot pitch. It is 1
 			// when the crease angle is zero, and PostCalculation uses that value to pick
-			// FinStructure.None.
+			// FinStructure.Smooth.
 			_finSurface = (hxSlots - hx1Cf + hx1Cf / Math.Cos(tec.Fin.Stamping.CorrugatedFinCreaseAngle * Math.PI / 180)) / hxSlots;
 
 			var delta1Mtube = tec.Tube.Thickness;
@@ -630,7 +630,7 @@ namespace ExchangerCore.Heater
 			tube.Blank = (int)(_tubesTotal - circuitsCount * tube.CouplingInSeries);
 			tube.InternalVentDrains = _internalVentDrains;
 			// Treated as round when the two diameters differ by less than 0.0001 mm.
-			tube.Shape = Math.Abs(tube.DiameterDA - tube.DiameterDa) < 0.0001 ? Shape.Circle : Shape.Ellipse;
+			tube.Shape = Math.Abs(tube.DiameterDA - tube.DiameterDa) < 0.0001 ? Shape.Circular : Shape.Elliptical;
 			tube.Texture = Texture.Smooth;
 			tube.PressureDrop = pressureDropTube / 1000;
 			var fin = technicalData.Fin;
@@ -642,9 +642,9 @@ namespace ExchangerCore.Heater
 			stamping.Exponent = stamping.CorrugatedFinHeight / (fin.Spacing - fin.Thickness);
 			stamping.HeatTransfer = _finHeateTransfer;
 			fin.Surface = _finSurface;
-			// Structure is None for a flat fin, Channel for a stamped fin coupled on depth, and
-			// Spiral for any other stamped fin.
-			fin.Structure = fin.Surface == 1 ? FinStructure.None : stamping.Coupling == Coupling.OnDepth && fin.Surface > 1 ? FinStructure.Channel : FinStructure.Spiral;
+			// Structure is Smooth for a flat fin, Ribbed for a stamped fin coupled on depth, and
+			// Waved for any other stamped fin.
+			fin.Structure = fin.Surface == 1 ? FinStructure.Smooth : stamping.Coupling == Coupling.OnDepth && fin.Surface > 1 ? FinStructure.Ribbed : FinStructure.Waved;
 			stamping.PressureDrop = Math.Pow(stamping.HeatTransfer, coupling ? stamping.NumberOfFinCreases : 1.0 / 3);
 			stamping.F = stamping.TubeInterval * (fin.Spacing - fin.Thickness);
 			stamping.Ldx = fin.Surface * fin.Thickness;

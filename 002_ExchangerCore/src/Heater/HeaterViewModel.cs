@@ -203,7 +203,7 @@ namespace ExchangerCore.Heater
             var order = new HeaterOrder
             {
                 Model = model,
-                Customer = Customer.AlverioConsulting,
+                Customer = Customer.BeldaRix,
                 Price = new Price()
             };
 

@@ -1,3 +1,4 @@
+using CalculationCore.ChemicalElement.Liquids;
 using LangResources;
 
 namespace CalculationCore.ChemicalElement
