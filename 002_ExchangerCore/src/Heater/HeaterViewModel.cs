@@ -386,9 +386,10 @@ namespace ExchangerCore.Heater
             {
                 var json = File.ReadAllText(filePath);
                 // The type names are checked on the raw JSON before anything is instantiated.
-                // JArray.Parse also throws when the root is not an array, and that exception is
+                // SaveAs writes the root array as an object with "$type" and "$values"; a root
+                // that is not a JSON object or array fails the cast, and that exception is
                 // returned as the message below.
-                if (!HasFileTypesOnly(JArray.Parse(json)))
+                if (!HasFileTypesOnly((JContainer)JToken.Parse(json)))
                 {
                     return StringTable.ErrorMsg_IncorrectFileFormat + ": " + filePath;
                 }
@@ -1394,8 +1395,9 @@ namespace ExchangerCore.Heater
         }
 
         /// <summary>
-        /// Defines which types a file may contain: primitives, string, decimal, any type from
-        /// FileTypeAssemblies, and arrays or generics built only from these.
+        /// Defines which types a file may contain: primitives, string, decimal, object (the
+        /// element type of the saved root array), any type from FileTypeAssemblies, and arrays or
+        /// generics built only from these.
         /// </summary>
         private static bool IsFileType(Type type)
         {
@@ -1415,6 +1417,7 @@ namespace ExchangerCore.Heater
             }
 
             return type.IsPrimitive
+                   || type == typeof(object)
                    || type == typeof(string)
                    || type == typeof(decimal)
                    || FileTypeAssemblies.Contains(type.Assembly);
