@@ -131,6 +131,39 @@ namespace Tests
         }
 
         [Fact]
+        public void UpdateLanguageKeepsEachCustomEntryAndTheSelections()
+        {
+            var viewModel = new HeaterViewModel();
+            var model = viewModel.Model;
+            var data = model.TechnicalData;
+            viewModel.FoulingsOutlet.Last().Value = 0.002;
+            viewModel.FoulingsInlet.Last().Value = 0.0007;
+            model.Environment.Outlet.Fouling = viewModel.FoulingsOutlet.Last();
+            model.Environment.Agent.Liquid = viewModel.Liquids[2];
+            data.Tube.Unit = viewModel.Tubes[2];
+            data.Collector.Unit = viewModel.Collectors[1];
+            data.Connection.Material = viewModel.Connections[3];
+            data.Fin.Unit = viewModel.Fins[4];
+            data.Frame.Unit = viewModel.Frames[0];
+            data.Protection = viewModel.Protections[3];
+
+            viewModel.UpdateLanguage();
+
+            Assert.Equal(0.002, model.Environment.Outlet.Fouling.Value);
+            Assert.Same(viewModel.FoulingsOutlet.Last(), model.Environment.Outlet.Fouling);
+            Assert.Equal(0.0007, viewModel.FoulingsInlet.Last().Value);
+            Assert.NotSame(viewModel.FoulingsInlet.Last(), viewModel.FoulingsOutlet.Last());
+            Assert.Same(viewModel.FoulingsInlet[1], model.Environment.Inlet.Fouling);
+            Assert.Same(viewModel.Liquids[2], model.Environment.Agent.Liquid);
+            Assert.Same(viewModel.Tubes[2], data.Tube.Unit);
+            Assert.Same(viewModel.Collectors[1], data.Collector.Unit);
+            Assert.Same(viewModel.Connections[3], data.Connection.Material);
+            Assert.Same(viewModel.Fins[4], data.Fin.Unit);
+            Assert.Same(viewModel.Frames[0], data.Frame.Unit);
+            Assert.Same(viewModel.Protections[3], data.Protection);
+        }
+
+        [Fact]
         public void TubeConnectingsGiveTheResourceTexts()
         {
             var viewModel = new HeaterViewModel();

@@ -227,7 +227,7 @@ namespace ExchangerCore
             new Fouling(0.000100,StringTable.FoulingDescriptionCleanAirAfterCoarseFilter),
             new Fouling(0.000200,StringTable.OutsideOrFreshAirWithoutAnFilterUnit),
             new Fouling(0.000500,StringTable.IndustrialOrKitchenExhaustAir),
-            (FoulingsOutlet == null)? new Fouling(0.001000,""):FoulingsInlet[FoulingsInlet.Count -1]//custom
+            (FoulingsOutlet == null)? new Fouling(0.001000,""):FoulingsOutlet[FoulingsOutlet.Count -1]//custom
             };
 
             var liquids = new ObservableCollection<ILiquid>();
