@@ -83,6 +83,8 @@ namespace Tests
             Assert.StartsWith("Heater: 30/26/12-", table[0, 0]);
             Assert.Equal("Capacity", table[2, 0]);
             Assert.Equal(viewModel.Model.Capacity.ToString("F3", culture), table[2, 3]);
+            Assert.Equal("hPa", table[12, 2]);
+            Assert.Equal("1013.250", table[12, 5]);
             Assert.Equal("-11.000", table[13, 3]);
             Assert.Equal("11.225", table[13, 4]);
             Assert.Equal("14.600", table[25, 3]);

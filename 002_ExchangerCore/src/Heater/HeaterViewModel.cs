@@ -661,7 +661,7 @@ namespace ExchangerCore.Heater
             clipboardData[12, 2] = LangResources.StringTable.hPa;
             clipboardData[12, 3] = "";
             clipboardData[12, 4] = "";
-            clipboardData[12, 5] = envi.Pressure.ToString("F3", culture);
+            clipboardData[12, 5] = (envi.Pressure / 100).ToString("F3", culture);
             clipboardData[12, 6] = Order.Customer.Representative;
 
             clipboardData[13, 0] = StringTable.Temp;
