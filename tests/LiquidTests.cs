@@ -72,6 +72,13 @@ namespace Tests
             // Editing a point recalculates at the current temperature.
             liquid.Point3.ThermalConductivity = 0.5;
             Assert.Equal(0.5, liquid.ThermalConductivity, 6);
+
+            // A copy at another temperature interpolates through the edited points too.
+            liquid.Point1.Density = 900;
+            liquid.Point2.Density = 910;
+            liquid.Point3.Density = 920;
+            var copy = liquid.Calculate(-4);
+            Assert.Equal(916, copy.Density, 6);
         }
 
         [Fact]

@@ -70,6 +70,26 @@ namespace CalculationCore.ChemicalElement.Liquids
         }
 
         /// <summary>
+        /// Copy at another temperature that interpolates through this liquid's three points. Each
+        /// point value set on the copy recalculates it, the last one from all three points.
+        /// </summary>
+        public override ILiquid Calculate(double temperature)
+        {
+            var instance = (CustomLiquid)base.Calculate(temperature);
+            var points = new[] { Point1, Point2, Point3 };
+            var copies = new[] { instance.Point1, instance.Point2, instance.Point3 };
+            for (var i = 0; i < points.Length; i++)
+            {
+                copies[i].Temperature = points[i].Temperature;
+                copies[i].Density = points[i].Density;
+                copies[i].SpecificHeat = points[i].SpecificHeat;
+                copies[i].ThermalConductivity = points[i].ThermalConductivity;
+                copies[i].Viscosity = points[i].Viscosity;
+            }
+            return instance;
+        }
+
+        /// <summary>
         /// Viscosity is fitted in log space, so all three viscosities must be positive. Zero or
         /// negative values make the logarithm infinite or NaN.
         /// </summary>
