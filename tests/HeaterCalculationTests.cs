@@ -26,12 +26,18 @@ namespace Tests
         }
 
         [Fact]
-        public void CalculateFailsWhenTheAirOutletIsNotBelowTheAgentInlet()
+        public void CalculateFailsWhenTheDataSetCannotBeCalculated()
         {
             var viewModel = new HeaterViewModel();
             var environment = viewModel.Model.Environment;
             environment.Outlet.AirPoint = new AirPointHumid(14.6, 10, environment.Pressure);
 
+            Assert.Equal(CalculationStatus.Failed, new HeaterCalculationService().Calculate(viewModel.Model, viewModel.Order.Price));
+            Assert.Equal("The data set cannot be calculated. Please check the temperatures.", viewModel.CalculateSelectedGeometry());
+
+            // No connector carries the agent flow at this collector velocity.
+            viewModel = new HeaterViewModel();
+            viewModel.Model.TechnicalData.Collector.VelocityDefault = 0.01;
             Assert.Equal(CalculationStatus.Failed, new HeaterCalculationService().Calculate(viewModel.Model, viewModel.Order.Price));
             Assert.Equal("The data set cannot be calculated. Please check the temperatures.", viewModel.CalculateSelectedGeometry());
         }
@@ -45,6 +51,16 @@ namespace Tests
             Assert.Equal(CalculationStatus.ChangeLimits, new HeaterCalculationService().Calculate(viewModel.Model, viewModel.Order.Price));
             Assert.Equal("No design fits within the limits. Please change the limits.", viewModel.CalculateSelectedGeometry());
             Assert.Null(viewModel.ZoneData);
+        }
+
+        [Fact]
+        public void CalculateStartsAtTheLowerRowLimit()
+        {
+            var viewModel = new HeaterViewModel();
+            viewModel.Model.Limits.TubeRowsOnDepth = new Range<int>(14, 32);
+
+            Assert.Equal("", viewModel.CalculateSelectedGeometry());
+            Assert.Equal(14, viewModel.Model.TechnicalData.Tube.RowsDepth);
         }
 
         [Fact]

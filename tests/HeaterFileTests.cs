@@ -80,9 +80,13 @@ namespace Tests
             var json = File.ReadAllText(_path);
             var fouling = "\"ExchangerCore.Fouling, ExchangerCore\"";
             Assert.Contains(fouling, json);
-            File.WriteAllText(_path, json.Replace(fouling, "\"System.Collections.ArrayList, System.Private.CoreLib\""));
-
-            Assert.Equal("Incorrect file format: " + _path, viewModel.OpenFile(_path));
+            // Also as the type argument of a generic declared in an allowed assembly.
+            foreach (var name in new[] { "System.Collections.ArrayList, System.Private.CoreLib",
+                "ExchangerCore.Range`1[[System.Collections.ArrayList, System.Private.CoreLib]], ExchangerCore" })
+            {
+                File.WriteAllText(_path, json.Replace(fouling, "\"" + name + "\""));
+                Assert.Equal("Incorrect file format: " + _path, viewModel.OpenFile(_path));
+            }
         }
     }
 }

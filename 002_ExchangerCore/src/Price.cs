@@ -59,6 +59,7 @@ namespace ExchangerCore
             internal set
             {
                 _priceBase = value;
+                NotifyPropertyChanged();
                 NotifyPropertyChanged("PriceNet");
             }
         }

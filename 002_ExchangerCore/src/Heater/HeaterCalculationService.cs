@@ -110,9 +110,12 @@ namespace ExchangerCore.Heater
 		{
 			_model = coolerModel;
 			_price = price;
-			// The status returned by PreCalculation is discarded, so a missing connector does not
-			// stop the run; the temperature check below still runs on the model state.
-			_ = PreCalculation();
+			// A missing connector stops the run, because Approximation needs every field that
+			// PreCalculation sets after the connector is chosen.
+			if (PreCalculation() == CalculationStatus.Failed)
+			{
+				return CalculationStatus.Failed;
+			}
 
 			// Air must stay below the agent at both ends of the counter-current pairing (air inlet
 			// against agent outlet, air outlet against agent inlet); otherwise the log mean
@@ -485,9 +488,7 @@ namespace ExchangerCore.Heater
 			var limits = _model.Limits;
 			var tubesCrossTotal = limits.TubeRowsOnDepth.Max;
 			var step = limits.TubeRowsOnDepthStep;
-			// Min with 2 means the search never starts above two rows, even when the lower limit
-			// is higher.
-			var tubeRowsOnDepth = Math.Min(limits.TubeRowsOnDepth.Min, 2);
+			var tubeRowsOnDepth = limits.TubeRowsOnDepth.Min;
 			var tubeRowsOnHeight = _model.TechnicalData.Tube.RowsHeight;
 
 			int circleCount;
@@ -581,9 +582,6 @@ namespace ExchangerCore.Heater
 
 					if (efficiencyRequiredActual >= limits.SurfaceReserveMin)
 					{
-						// The upper circuit limit on the shared model is overwritten with 240 on
-						// success.
-						limits.CircuitsNumber.Max = 240;
 						PostCalculation(tubeRowsOnDepth, circleCount, finSpacingCurrent, _finWidthmm, efficiencyRequiredActual, qhxNeoVorhanden,
 							qhxNeoMoegliche, surfacePerTube, kCoeff, collectorCover);
 						return CalculationStatus.Success;
@@ -840,7 +838,7 @@ namespace ExchangerCore.Heater
 			var finMass = fin.Depth * surface * fin.Thickness * finCount * fin.Unit.Metal.Density / 1000000000;
 			var finMassNet = finMass *
 					   (tube.IntervalOnHeight * tube.IntervalOnDepth -
-						tube.DiameterDA * tube.DiameterDA * Math.PI / 4) /
+						tube.DiameterDA * tube.DiameterDa * Math.PI / 4) /
 					   (tube.IntervalOnHeight * tube.IntervalOnDepth);
 			var frameLength = fin.Width + frame.Border.Back + collector.Covering;
 			var frameArea = 2 * (frame.Height * frameLength - fin.Height * fin.Width) +
@@ -1010,7 +1008,8 @@ namespace ExchangerCore.Heater
 		}
 
 		/// <summary>
-		/// Total heat transfer coefficients at mean, inlet and outlet conditions: the inverse of
+		/// Total heat transfer coefficients at mean, agent inlet and agent outlet conditions, each
+		/// with the air state it meets in counter-current flow: the inverse of
 		/// fouling, wall and protection, fluid-side and air-side resistances, all referred to the
 		/// outer surface through areaRatio. It also sets _bypassAirTubesFins and _finHeateTransfer,
 		/// which PostCalculation reads.
@@ -1057,10 +1056,10 @@ namespace ExchangerCore.Heater
 						GetGradientOutlet(areaRatio, _airMean, finSpacing, thermalConductivityTd, tubeRowsOnDepth);
 			var resistanceInlet = resistanceBase +
 						GetInletGradient(_liquidI, circuitCount, finWidth, areaRatio) +
-						GetGradientOutlet(areaRatio, _airInlet, finSpacing, thermalConductivityTd, tubeRowsOnDepth);
+						GetGradientOutlet(areaRatio, _airOutlet, finSpacing, thermalConductivityTd, tubeRowsOnDepth);
 			var resistanceOutlet = resistanceBase +
 						GetInletGradient(_liquidO, circuitCount, finWidth, areaRatio) +
-						GetGradientOutlet(areaRatio, _airOutlet, finSpacing, thermalConductivityTd, tubeRowsOnDepth);
+						GetGradientOutlet(areaRatio, _airInlet, finSpacing, thermalConductivityTd, tubeRowsOnDepth);
 			kWert0 = 1.0 / resistanceMean;
 			kWert1 = 1.0 / resistanceInlet;
 			kWert2 = 1.0 / resistanceOutlet;
@@ -1267,8 +1266,8 @@ namespace ExchangerCore.Heater
 		private double GetDtm(int zoneCount)
 		{
 			var dtAgent = AgentTemperatureInlet - AgentTemperatureOutlet;
-			var dtTotal = AgentTemperatureInlet - AirTemperatureInlet;
-			var isLinear = dtAgent == dtTotal;
+			var dtAir = AirTemperatureOutlet - AirTemperatureInlet;
+			var isLinear = dtAgent == dtAir;
 			var zoneStep = 1.0 / zoneCount;
 			var flowInlet = AgentTemperatureInlet;
 			var flowOutlet = AirTemperatureOutlet;

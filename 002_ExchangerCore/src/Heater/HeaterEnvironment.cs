@@ -31,8 +31,7 @@ namespace ExchangerCore.Heater
                 // Pressure has no setter, so changing the altitude is the only way to update it;
                 // it is recomputed from the altitude on every assignment.
                 _pressure = Mollier.GetAirPressure(seaLevel);
-                // The event names Pressure rather than SeaLevel, so bindings to SeaLevel itself
-                // get no change notice from this setter.
+                NotifyPropertyChanged();
                 NotifyPropertyChanged(nameof(Pressure));
             }
         }

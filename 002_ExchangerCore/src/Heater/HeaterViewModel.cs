@@ -964,7 +964,7 @@ namespace ExchangerCore.Heater
             clipboardData[49, 3] = data.Frame.Width.ToString("F0", culture);
             clipboardData[49, 4] = "";
             clipboardData[49, 5] = StringTable.Frame_Colon;
-            clipboardData[49, 6] = data.Frame.Thickness.ToString() + " " + LangResources.StringTable.mm;
+            clipboardData[49, 6] = data.Frame.Thickness.ToString(culture) + " " + LangResources.StringTable.mm;
 
             clipboardData[50, 0] = StringTable.FrameDepth;
             clipboardData[50, 1] = "RT";
@@ -1408,10 +1408,9 @@ namespace ExchangerCore.Heater
                 return IsFileType(type.GetElementType());
             }
 
-            // A generic type from outside the listed assemblies, such as a framework collection,
-            // is accepted only when every type argument is accepted in turn. A generic type
-            // declared in a listed assembly is accepted by the assembly check below.
-            if (type.IsGenericType && !FileTypeAssemblies.Contains(type.Assembly))
+            // A generic type, whether a framework collection or one declared in a listed assembly,
+            // is accepted only when every type argument is accepted in turn.
+            if (type.IsGenericType)
             {
                 return type.GetGenericArguments().All(IsFileType);
             }
