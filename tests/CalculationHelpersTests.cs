@@ -35,13 +35,14 @@ namespace Tests
             Assert.Equal(60, Mtd.AverageTemperatureDifference1(80, 80, 20, 20));
             Assert.Equal(60, Mtd.AverageTemperatureDifference2(80, 80, 20, 20));
             Assert.Equal(Mtd.AverageTemperatureDifference(80, 80, 20, 50), Mtd.AverageTemperatureDifference1(80, 80, 20, 50), 9);
+            Assert.Equal(Mtd.AverageTemperatureDifference(80, 80, 20, 50), Mtd.AverageTemperatureDifference(80, 80, 20, 50, 10), 9);
         }
 
         [Fact]
         public void ExcelRoundingHandlesNegativeNumbers()
         {
             Assert.Equal(1.24, ExcelFunctions.RoundUp(1.231, 2), 9);
-            Assert.Equal(-1.2, ExcelFunctions.RoundUp(-1.25, 1), 9);
+            Assert.Equal(-1.3, ExcelFunctions.RoundUp(-1.25, 1), 9);
             Assert.Equal(1.23, ExcelFunctions.RoundDown(1.239, 2), 9);
             Assert.Equal(-1.23, ExcelFunctions.RoundDown(-1.239, 2), 9);
             Assert.Equal(0, ExcelFunctions.RoundDown(0.004, 2), 9);

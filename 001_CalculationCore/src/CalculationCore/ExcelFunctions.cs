@@ -5,13 +5,13 @@ namespace CalculationCore
     public class ExcelFunctions
     {
         /// <summary>
-        /// Ceiling works towards positive infinity, so negatives round towards zero: RoundUp(-1.25,
-        /// 1) is -1.2.
+        /// Rounds the magnitude up and restores the sign, so negatives round away from zero:
+        /// RoundUp(-1.25, 1) is -1.3.
         /// </summary>
         public static double RoundUp(double number, int digits)
         {
             var scale = Math.Pow(10, digits);
-            return Math.Ceiling(number * scale) / scale;
+            return Math.Sign(number) * Math.Ceiling(Math.Abs(number) * scale) / scale;
         }
         public static double RoundDown(double number, int digits)
         {
@@ -36,12 +36,13 @@ namespace CalculationCore
             return number > 0 ? result : -result;
         }
         /// <summary>
-        /// Truncates the rounded-up magnitude to even and adds 1: 2 gives 3 and 3.5 gives 5.
+        /// Truncates the rounded-up magnitude to even and adds 1: 0 gives 1, 2 gives 3 and 3.5
+        /// gives 5.
         /// </summary>
         public static double Odd(double number)
         {
             var result = (((int)Math.Ceiling(Math.Abs(number)) / 2) * 2) + 1;
-            return number > 0 ? result : -result;
+            return number >= 0 ? result : -result;
         }
     }
 }

@@ -98,6 +98,12 @@ namespace CalculationCore
             if (n <= 2) throw new ArgumentOutOfRangeException();
 
             var average = AverageTemperatureDifference(t11, t12, t21, t22);
+            // A side at constant temperature gives sections with no P/R form, so the log mean is
+            // returned, as in AverageTemperatureDifference1.
+            if (t11 == t12 || t21 == t22)
+            {
+                return average;
+            }
             // Equal end differences make the log-mean weighting undefined, so the temperatures are
             // then split evenly between sections.
             var isParallel = Math.Abs(t11 - t22 - (t12 - t21)) < 1e-6;
