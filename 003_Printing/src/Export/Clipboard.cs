@@ -57,7 +57,7 @@ namespace Export
         private static string GetHtmlBody(string[,] table)
         {
             System.Text.StringBuilder dataBuilder = new System.Text.StringBuilder();
-            dataBuilder.AppendLine(@"<table style = ""font - size:11px; font - family:Verdana"">");
+            dataBuilder.AppendLine(@"<table style = ""font-size:11px; font-family:Verdana"">");
             int rows = table.GetLength(0);
             int cols = table.GetLength(1);
             for (int i = 0; i < rows; i++)

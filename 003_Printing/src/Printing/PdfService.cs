@@ -28,9 +28,10 @@ namespace Printing
         public void Print(IEnumerable<FrameworkElement> pages)
         {
 
+            PrintQueue printQueue = null;
             try
             {
-                PrintQueue printQueue = GetMicrosoftPdfPrintQueue();
+                printQueue = GetMicrosoftPdfPrintQueue();
 
                 var printTicket = printQueue.DefaultPrintTicket;
                 // Orientation and paper size come from Settings so the printer page matches the
@@ -45,20 +46,26 @@ namespace Printing
                     {
                         var uriString = new Uri("pack://TempXpsFile.xps");
                         // XpsDocument is given this pack URI, so the package is registered under
-                        // it first; on the normal path it is removed before the package is
-                        // disposed.
+                        // it first; it is removed before the package is disposed, also when
+                        // printing fails.
                         PackageStore.AddPackage(uriString, package);
+                        try
+                        {
+                            var xpsDocument = new XpsDocument(package, CompressionOption.NotCompressed, uriString.AbsoluteUri);
 
-                        var xpsDocument = new XpsDocument(package, CompressionOption.NotCompressed, uriString.AbsoluteUri);
+                            var writer = PrintQueue.CreateXpsDocumentWriter(printQueue);
 
-                        var writer = PrintQueue.CreateXpsDocumentWriter(printQueue);
+                            var document = PrintHelper.GetDocument(pages, Settings);
+                            // Written synchronously, so a failed write reaches the message box
+                            // below.
+                            writer.Write(document, printTicket);
 
-                        var document = PrintHelper.GetDocument(pages, Settings);
-                        writer.WriteAsync(document, printTicket);
-
-                        xpsDocument.Close();
-
-                        PackageStore.RemovePackage(uriString);
+                            xpsDocument.Close();
+                        }
+                        finally
+                        {
+                            PackageStore.RemovePackage(uriString);
+                        }
                     }
                 }
 
@@ -66,6 +73,10 @@ namespace Printing
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message, "Printing" );
+            }
+            finally
+            {
+                printQueue?.Dispose();
             }
         }
 

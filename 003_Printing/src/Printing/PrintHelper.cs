@@ -105,7 +105,7 @@ namespace Printing
 
                 // A uniform scale keeps the aspect ratio; it shrinks oversized content and also
                 // enlarges small content.
-                if (page.DesiredSize != Size.Empty && settings.FitToPage)
+                if (page.DesiredSize.Width > 0 && page.DesiredSize.Height > 0 && settings.FitToPage)
                 {
                     var scale = GetScale(page, new Size(innerWidth, innerHeight));
                     page.LayoutTransform = new ScaleTransform(scale, scale);
