@@ -71,9 +71,9 @@ namespace Tests
             Assert.InRange(Mollier.GetPd(0), 600, 620);
             Assert.InRange(Mollier.GetPd(20), 2320, 2360);
             // Vapour pressure above the total pressure caps the water content at 1 kg/kg.
-            Assert.Equal(1, Mollier.GetAbsHumdidity(100, 100, 50000));
+            Assert.Equal(1, Mollier.GetAbsHumidity(100, 100, 50000));
             // Relative humidity comes back as a fraction, not percent.
-            var x = Mollier.GetAbsHumdidity(20, 50, SeaLevelPressure);
+            var x = Mollier.GetAbsHumidity(20, 50, SeaLevelPressure);
             Assert.Equal(0.5, Mollier.GetRelativeHumidity(20, x, SeaLevelPressure), 3);
         }
     }

@@ -17,14 +17,14 @@ namespace CalculationCore
         /// <summary>
         /// Relative humidity is in percent; pressure is in Pa.
         /// </summary>
-        public AirPointHumid(double temperature, double relativeHumdity, double pressure) : base(temperature, relativeHumdity)
+        public AirPointHumid(double temperature, double relativeHumidity, double pressure) : base(temperature, relativeHumidity)
         {
 
-            Enthalpy = Mollier.GetEnthalpy(temperature, relativeHumdity, pressure);
+            Enthalpy = Mollier.GetEnthalpy(temperature, relativeHumidity, pressure);
             // Absolute humidity is taken back from the enthalpy so both values come from the same
             // humidity.
-            AbsoluteHumidity = Mollier.GetAbsHumdidity(temperature, Enthalpy);
-            Density = Mollier.GetDensity(temperature, relativeHumdity, pressure);
+            AbsoluteHumidity = Mollier.GetAbsHumidity(temperature, Enthalpy);
+            Density = Mollier.GetDensity(temperature, relativeHumidity, pressure);
         }
 
         /// <summary>
@@ -34,16 +34,16 @@ namespace CalculationCore
         public AirPointHumid(AirPoint point, double pressure) : base(point.Temperature, point.RelativeHumidity)
         {
             Enthalpy = Mollier.GetEnthalpy(point.Temperature, point.RelativeHumidity, pressure);
-            AbsoluteHumidity = Mollier.GetAbsHumdidity(point.Temperature, Enthalpy);
+            AbsoluteHumidity = Mollier.GetAbsHumidity(point.Temperature, Enthalpy);
             Density = Mollier.GetDensity(point.Temperature, point.RelativeHumidity, pressure);
         }
 
         /// <summary>
         /// Takes the stored values as given, without checking that they agree with each other.
         /// </summary>
-        public AirPointHumid(double temperature, double relativeHumdity, double entahlpy, double absoluteHumidity, double density) : base(temperature, relativeHumdity)
+        public AirPointHumid(double temperature, double relativeHumidity, double enthalpy, double absoluteHumidity, double density) : base(temperature, relativeHumidity)
         {
-            Enthalpy = entahlpy;
+            Enthalpy = enthalpy;
             AbsoluteHumidity = absoluteHumidity;
             Density = density;
         }

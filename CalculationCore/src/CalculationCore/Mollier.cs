@@ -39,17 +39,17 @@ namespace CalculationCore
         /// </summary>
         public static double GetPd(double temperature)
         {
-            var T1 = Converter.CelsiusToKelvin(temperature);
-            var WvpAux3 = (1 / T1) - ((7.9151 - (2.6726 * Math.Log10(T1))) * 0.001) - (0.8625 * T1 * 1e-6);
-            var WPvp = temperature <= 0 ? PdB0l + (WvpAux3 * (PdB1l + (WvpAux3 * PdB2l))) : PdB0h + (WvpAux3 * (PdB1h + (WvpAux3 * PdB2h)));
+            var kelvin = Converter.CelsiusToKelvin(temperature);
+            var temperatureTerm = (1 / kelvin) - ((7.9151 - (2.6726 * Math.Log10(kelvin))) * 0.001) - (0.8625 * kelvin * 1e-6);
+            var logPressureBar = temperature <= 0 ? PdB0l + (temperatureTerm * (PdB1l + (temperatureTerm * PdB2l))) : PdB0h + (temperatureTerm * (PdB1h + (temperatureTerm * PdB2h)));
             // The fit gives log10 of the pressure in bar, and 100000 turns bar into Pa.
-            return Math.Pow(10.0, WPvp) * 100000.0;
+            return Math.Pow(10.0, logPressureBar) * 100000.0;
         }
 
         /// <summary>
         /// Relative humidity is in percent.
         /// </summary>
-        public static double GetAbsHumdidity(double temperature, double relativeHumidityPercentage, double pressure)
+        public static double GetAbsHumidity(double temperature, double relativeHumidityPercentage, double pressure)
         {
             var relHumidity = Converter.PercentageToDecimal(relativeHumidityPercentage);
             var pd = GetPd(temperature) * relHumidity;
@@ -57,27 +57,27 @@ namespace CalculationCore
             // as it is for any larger value.
             return !(pressure >= pd) ? 1 : Math.Min(ChemicalElements.Water.MolecularMass * pd / ChemicalElements.Air.MolecularMass / (pressure - pd), 1);
         }
-        public static double GetAbsHumdidity(double temperature, double enthalpy)
+        public static double GetAbsHumidity(double temperature, double enthalpy)
         {
             var cpl = GetCpl(temperature);
             var cpd = GetCpd(temperature);
 
             // Inverse of GetEnthalpy(temperature, absHumidity) at the same temperature.
-            return (enthalpy - (cpl * temperature)) / (2.5005e+6 + (cpd * temperature));
+            return (enthalpy - (cpl * temperature)) / (UniversalConstants.R0Water + (cpd * temperature));
         }
         public static double GetEnthalpy(double temperature, double absHumidity)
         {
             var cpl = GetCpl(temperature);
             var cpd = GetCpd(temperature);
 
-            // Enthalpy in J per kg dry air: dry-air part plus vapour, with 2.5005e6 J/kg for
-            // evaporation.
-            return (cpl * temperature) + (absHumidity * (2.5005e+6 + (cpd * temperature)));
+            // Enthalpy in J per kg dry air: dry-air part plus vapour, with the latent heat of
+            // evaporation at 0 °C.
+            return (cpl * temperature) + (absHumidity * (UniversalConstants.R0Water + (cpd * temperature)));
         }
 
         public static double GetEnthalpy(double temperature, double relativeHumidity, double pressure)
         {
-            var absoluteHumidity = GetAbsHumdidity(temperature, relativeHumidity, pressure);
+            var absoluteHumidity = GetAbsHumidity(temperature, relativeHumidity, pressure);
             return GetEnthalpy(temperature, absoluteHumidity);
         }
 
@@ -88,12 +88,12 @@ namespace CalculationCore
         public static double GetAirPressure(double seaLevel)
         {
             var T0 = Converter.CelsiusToKelvin(15 - 0.0065 * seaLevel);
-            return 101325.0 * Math.Exp(-ChemicalElements.Air.MolecularMass * 9.81 * seaLevel / 8314.41 / T0);
+            return 101325.0 * Math.Exp(-ChemicalElements.Air.MolecularMass * UniversalConstants.G * seaLevel / UniversalConstants.R / T0);
         }
 
         public static double GetDensity(double temperature, double relativeHumidity, double pressure)
         {
-            var absoluteHumidity = GetAbsHumdidity(temperature, relativeHumidity, pressure);
+            var absoluteHumidity = GetAbsHumidity(temperature, relativeHumidity, pressure);
             return GetDensityFromAbsHumidity(temperature, absoluteHumidity, pressure);
         }
 
@@ -102,7 +102,7 @@ namespace CalculationCore
         /// </summary>
         public static double GetMassFlow(double volumeflow, double temperature, double relativeHumidity, double pressure)
         {
-            var absoluteHumidity = GetAbsHumdidity(temperature, relativeHumidity, pressure);
+            var absoluteHumidity = GetAbsHumidity(temperature, relativeHumidity, pressure);
             var density = GetDensityFromAbsHumidity(temperature, absoluteHumidity, pressure);
 
             return volumeflow * density / (1.0 + absoluteHumidity);
@@ -124,14 +124,13 @@ namespace CalculationCore
         /// </summary>
         public static double GetRelativeHumidity(double temperature, double absoluteHumidity, double pressure)
         {
-            var percRelHumidity = (pressure * absoluteHumidity * RatioMolecularMassAir2Water) / (GetPd(temperature) * (1 + (absoluteHumidity * RatioMolecularMassAir2Water)));
-            return percRelHumidity;
+            return (pressure * absoluteHumidity * RatioMolecularMassAir2Water) / (GetPd(temperature) * (1 + (absoluteHumidity * RatioMolecularMassAir2Water)));
         }
         /// <summary>
         /// Fixed-point iteration, since the specific heats depend on the unknown temperature; it
         /// stops when a step changes the result by less than 0.005 K.
         /// </summary>
-        public static double GetTemperature(double enthalpy, double absoluteHumdity)
+        public static double GetTemperature(double enthalpy, double absoluteHumidity)
         {
             double cpl, cpd, temp;
             // Starts from the enthalpy value itself as a first guess for the temperature.
@@ -144,7 +143,7 @@ namespace CalculationCore
                 cpd = GetCpd(temp);
                 // Makes GetEnthalpy(t, x) equal the given enthalpy, using the cp values from the
                 // last guess.
-                t = (enthalpy - (absoluteHumdity * 2.5005e+6)) / (cpl + (cpd * absoluteHumdity));
+                t = (enthalpy - (absoluteHumidity * UniversalConstants.R0Water)) / (cpl + (cpd * absoluteHumidity));
             } while (Math.Abs(t - temp) >= 0.005);
             return t;
         }
@@ -157,11 +156,11 @@ namespace CalculationCore
         }
 
         /// <summary>
-        /// Density of humid air in kg/m³ by the ideal gas law with 8314.41 J/(kmol·K), corrected
+        /// Density of humid air in kg/m³ by the ideal gas law with the universal gas constant, corrected
         /// for the water content.
         /// </summary>
         internal static double GetDensityFromAbsHumidity(double temperature, double absHumidity, double pressure) =>
-            ChemicalElements.Air.MolecularMass * pressure / 8314.41 / Converter.CelsiusToKelvin(temperature) * ((1.0 + absHumidity) / (1 + (absHumidity * RatioMolecularMassAir2Water)));
+            ChemicalElements.Air.MolecularMass * pressure / UniversalConstants.R / Converter.CelsiusToKelvin(temperature) * ((1.0 + absHumidity) / (1 + (absHumidity * RatioMolecularMassAir2Water)));
 
         #region Const
         public const double CplB0 = 1.006156;

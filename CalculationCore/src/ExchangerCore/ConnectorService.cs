@@ -8,7 +8,7 @@ namespace ExchangerCore
         /// Sizes in metres, sorted by rising inner diameter, because GetConnector returns the first
         /// one that fits.
         /// </summary>
-        private readonly static Connector[] QuConnectors = new Connector[]{
+        private readonly static Connector[] CopperConnectors = new Connector[]{
             new Connector(16 / 1000.0, 1 / 1000.0, "3/8\""),
             new Connector(18 / 1000.0, 1 / 1000.0, "½\""),
             new Connector(22 / 1000.0, 1 / 1000.0, "¾\""),
@@ -31,7 +31,7 @@ namespace ExchangerCore
         };
 
         /// <summary>
-        /// Same sizes as QuConnectors with other wall thicknesses; keep the order by rising inner
+        /// Same sizes as CopperConnectors with other wall thicknesses; keep the order by rising inner
         /// diameter, since the search stops at the first match.
         /// </summary>
         private readonly static Connector[] OtherConnectors = new Connector[]{
@@ -64,20 +64,20 @@ namespace ExchangerCore
         {
             // A velocity of zero gives an infinite area, so no connector fits and the result is
             // null.
-            var crossSectional = volumeflow / velocity;
+            var crossSection = volumeflow / velocity;
 
             // Diameter of a circle with the needed area: for 0.001 m³/s at 1 m/s the area is 0.001
             // m² and the diameter about 0.0357 m.
-            var innerDiaTo = System.Math.Sqrt((4 * crossSectional) / System.Math.PI);
+            var innerDiameterRequired = System.Math.Sqrt((4 * crossSection) / System.Math.PI);
 
-            // Cu, CuNi10Fe and CuSn8 use the thin-walled QuConnectors sizes; every other metal
+            // Cu, CuNi10Fe and CuSn8 use the thin-walled CopperConnectors sizes; every other metal
             // uses OtherConnectors.
             var connectors = metal.Equals(ChemicalElements.Cu) || metal.Equals(ChemicalElements.CuNi10Fe) || metal.Equals(ChemicalElements.CuSn8)
-                ? QuConnectors : OtherConnectors;
+                ? CopperConnectors : OtherConnectors;
 
             foreach (var connector in connectors)
             {
-                if (connector.InnerDiameter >= innerDiaTo)
+                if (connector.InnerDiameter >= innerDiameterRequired)
                 {
                     return connector;
                 }

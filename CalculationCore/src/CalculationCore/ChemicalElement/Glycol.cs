@@ -61,12 +61,12 @@ namespace CalculationCore.ChemicalElement
             // A component outside its own temperature range holds NaN, and that NaN carries
             // through the fit.
             var pressureIndex = GetPressureIndex();
-            var pressureIndexSuf = pressureIndex + 1;
-            var pressureIndexSufSuf = pressureIndexSuf + 1;
-            var pressures = new[] { _liquids[pressureIndex].Pressure, _liquids[pressureIndexSuf].Pressure, _liquids[pressureIndexSufSuf].Pressure };
+            var pressureIndexNext = pressureIndex + 1;
+            var pressureIndexLast = pressureIndexNext + 1;
+            var pressures = new[] { _liquids[pressureIndex].Pressure, _liquids[pressureIndexNext].Pressure, _liquids[pressureIndexLast].Pressure };
             var l1 = _liquids[pressureIndex];
-            var l2 = _liquids[pressureIndexSuf];
-            var l3 = _liquids[pressureIndexSufSuf];
+            var l2 = _liquids[pressureIndexNext];
+            var l3 = _liquids[pressureIndexLast];
             Density = CalculateValue(pressures, new[] { l1.Density, l2.Density, l3.Density });
             ThermalConductivity = CalculateValue(pressures, new[] { l1.ThermalConductivity, l2.ThermalConductivity, l3.ThermalConductivity });
             Viscosity = CalculateValue(pressures, new[] { l1.Viscosity, l2.Viscosity, l3.Viscosity });
@@ -83,13 +83,13 @@ namespace CalculationCore.ChemicalElement
             var p1 = pressure[0];
             var p2 = pressure[1];
             var p3 = pressure[2];
-            var num1 = values[0];
-            var num2 = values[1];
-            var num3 = values[2];
-            var a = (((p2 - p1) * (num3 - num1)) - ((p3 - p1) * (num2 - num1))) /
+            var value1 = values[0];
+            var value2 = values[1];
+            var value3 = values[2];
+            var a = (((p2 - p1) * (value3 - value1)) - ((p3 - p1) * (value2 - value1))) /
                     (((p2 - p1) * ((p3 * p3) - (p1 * p1))) - ((p3 - p1) * ((p2 * p2) - (p1 * p1))));
-            var b = ((num2 - num1) - (a * ((p2 * p2) - (p1 * p1)))) / (p2 - p1);
-            var c = num1 - (a * p1 * p1) - (b * p1);
+            var b = ((value2 - value1) - (a * ((p2 * p2) - (p1 * p1)))) / (p2 - p1);
+            var c = value1 - (a * p1 * p1) - (b * p1);
             return (a * Part * Part) + (b * Part) + c;
         }
 

@@ -22,11 +22,11 @@ namespace CalculationCore.ChemicalElement
         /// <param name="molecularMass">Молярная масса.</param>
         /// <param name="density">Плотность.</param>
         /// <param name="thermalConductivity">Теплопроводность.</param>
-        /// <param name="Roughness">Абсолютная шероховатость.</param>
-        public Metal(string name, string formula, string cas, double molecularMass, double density, double thermalConductivity, double Roughness) : base(name, name, formula, cas, molecularMass)
+        /// <param name="roughness">Абсолютная шероховатость.</param>
+        public Metal(string name, string formula, string cas, double molecularMass, double density, double thermalConductivity, double roughness) : base(name, name, formula, cas, molecularMass)
         {
             Density = density;
-            this.Roughness = Roughness;
+            Roughness = roughness;
             ThermalConductivity = thermalConductivity;
             // Metal properties are fixed at construction: 0 °C and 101325 Pa, the standard
             // atmosphere. Nothing here recomputes them.

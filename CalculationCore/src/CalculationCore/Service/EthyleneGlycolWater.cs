@@ -241,7 +241,7 @@ namespace CalculationCore.Service
             /// <summary>
             /// The first constructor argument is used as the pressure.
             /// </summary>
-            public Etglycol(double pressure, TermoDynamicsCoefficient coeficients) : base("Etglycol", "Etglycol", "C2H6O2", "107-21-1", 62.07, double.NegativeInfinity, double.PositiveInfinity, pressure, coeficients) { }
+            public Etglycol(double pressure, TermoDynamicsCoefficient coefficients) : base("Etglycol", "Etglycol", "C2H6O2", "107-21-1", 62.07, double.NegativeInfinity, double.PositiveInfinity, pressure, coefficients) { }
 
             /// <summary>
             /// Type1 uses the viscosity fit directly, with no exponential.

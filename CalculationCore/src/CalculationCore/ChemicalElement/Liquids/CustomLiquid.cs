@@ -109,15 +109,15 @@ namespace CalculationCore.ChemicalElement.Liquids
         /// Parabola through three points, evaluated at temperature. Points (0,1), (1,2), (2,5) give
         /// a=1, b=0, c=1, so 1 yields 2. Two equal temperatures divide by zero.
         /// </summary>
-        private double CalculateValue(double temperature, double t1, double t2, double t3, double num1, double num2, double num3)
+        private double CalculateValue(double temperature, double t1, double t2, double t3, double value1, double value2, double value3)
         {
             var t1T1 = t1 * t1;
             var t2T2 = t2 * t2;
             var t3T3 = t3 * t3;
-            var a = (((t2 - t1) * (num3 - num1)) - ((t3 - t1) * (num2 - num1))) /
+            var a = (((t2 - t1) * (value3 - value1)) - ((t3 - t1) * (value2 - value1))) /
                 (((t2 - t1) * (t3T3 - t1T1)) - ((t3 - t1) * (t2T2 - t1T1)));
-            var b = ((num2 - num1) - (a * (t2T2 - t1T1))) / (t2 - t1);
-            var c = num1 - (a * (t1 * t1)) - (b * t1);
+            var b = ((value2 - value1) - (a * (t2T2 - t1T1))) / (t2 - t1);
+            var c = value1 - (a * (t1 * t1)) - (b * t1);
             return (a * temperature * temperature) + (b * temperature) + c;
         }
     }

@@ -83,10 +83,10 @@ namespace CalculationCore.ChemicalElement.Liquids
             /// to 20. For example, Part 20 uses 0, 20 and 25, so below 0.01 °C the water point is
             /// NaN too.
             /// </summary>
-            public PropyleneGlycol(double pressure, TermoDynamicsCoefficient coeficients) 
+            public PropyleneGlycol(double pressure, TermoDynamicsCoefficient coefficients) 
                 : base("Propylene Glycol", "Propylene Glycol",
                      "C3H8O2", "57-55-6", 
-                     76.1, -25, 188.2, pressure, coeficients){ }
+                     76.1, -25, 188.2, pressure, coefficients){ }
             /// <summary>
             /// Runs only inside the entry's own range. The same shared calculation serves every
             /// concentration, and only the coefficients differ.
