@@ -17,9 +17,9 @@ namespace ExchangerCore.Heater
 
 		private ILiquid _liquid;
 
-		private ILiquid _liquidI;
+		private ILiquid _liquidInlet;
 
-		private ILiquid _liquidO;
+		private ILiquid _liquidOutlet;
 
 		private AirDryPoint _airInlet;
 
@@ -39,7 +39,7 @@ namespace ExchangerCore.Heater
 
 		private double _ellipsePerimeter;
 
-		private double[] _wgs;
+		private double[] _efficiencies;
 
 		private double _dtm;
 
@@ -47,27 +47,27 @@ namespace ExchangerCore.Heater
 
 		private double _q;
 
-		private double _dtw;
+		private double _agentTemperatureDrop;
 
-		private double _dtk;
+		private double _airTemperatureRise;
 
 		private double _x0;
 
 		private double _finSurface;
 
-		private double _finHeateTransfer;
+		private double _finHeatTransfer;
 
 		private double _bypassAirTubesFins;
 
 		private double _internalVentDrains;
 
-		private double _wg;
+		private double _efficiency;
 
 		private int _tubesTotal;
 
 		private double _tubeCouplingInSeries;
 
-		private double _qfl;
+		private double _capacity;
 
 		private double _finWidthmm;
 
@@ -106,9 +106,9 @@ namespace ExchangerCore.Heater
 		#region Methods
 
 		/// <inheritdoc />
-		public CalculationStatus Calculate(HeaterModel coolerModel, Price price)
+		public CalculationStatus Calculate(HeaterModel heaterModel, Price price)
 		{
-			_model = coolerModel;
+			_model = heaterModel;
 			_price = price;
 			// A missing connector stops the run, because Approximation needs every field that
 			// PreCalculation sets after the connector is chosen.
@@ -138,17 +138,16 @@ namespace ExchangerCore.Heater
 			var pressure = _model.Environment.Pressure;
 
 			var agent = _model.Environment.Agent;
-			// ReSharper disable once PossibleNullReferenceException
-			_liquid = (ILiquid)agent.Liquid;
+			_liquid = agent.Liquid;
 			// The mean fluid properties are taken at a log-weighted mean temperature rather than
 			// the arithmetic mean of the agent temperatures.
 			_liquid.Temperature = GetAgentTemperature(_model.Environment);
-			_liquidI = _liquid.Calculate(agent.TemperatureInlet);
-			_liquidO = _liquid.Calculate(agent.TemperatureOutlet);
+			_liquidInlet = _liquid.Calculate(agent.TemperatureInlet);
+			_liquidOutlet = _liquid.Calculate(agent.TemperatureOutlet);
 
-			var tec = _model.TechnicalData;
+			var technicalData = _model.TechnicalData;
 
-			var definition = (AirFlowEndpoint)Environment.Definition;
+			var definition = Environment.Definition;
 
 			definition.UpdateMassflow(Environment.Definition.Volumeflow, pressure);
 
@@ -177,15 +176,15 @@ namespace ExchangerCore.Heater
 			// One effective specific heat, taken as the enthalpy rise over the temperature rise,
 			// is shared by all three air states. If inlet and outlet temperatures are equal this
 			// divides by zero.
-			_airInlet.SpecificHeatConductivity = _airOutlet.SpecificHeatConductivity =
-				_airMean.SpecificHeatConductivity
+			_airInlet.SpecificHeat = _airOutlet.SpecificHeat =
+				_airMean.SpecificHeat
 					= (endpoint.Enthalpy - startPoint.Enthalpy) / (endpoint.Temperature - startPoint.Temperature);
 
 			// The duty is air mass flow times the enthalpy rise. The fluid mass flow follows from
 			// the duty divided by the agent temperature drop and the specific heat.
-			_qfl = GetPerfomance(_airOutlet.Enthalpy, _airInlet.Enthalpy);
+			_capacity = GetPerformance(_airOutlet.Enthalpy, _airInlet.Enthalpy);
 
-			_massflow = _qfl / (AgentTemperatureInlet - AgentTemperatureOutlet) / _liquid.SpecificHeat;
+			_massflow = _capacity / (AgentTemperatureInlet - AgentTemperatureOutlet) / _liquid.SpecificHeat;
 			_volumeflow = _massflow / _liquid.Density;
 			var connector = ConnectorService.GetConnector(_volumeflow, _model.TechnicalData.Collector.VelocityDefault, _model.TechnicalData.Collector.Unit.Metal);
 
@@ -194,96 +193,92 @@ namespace ExchangerCore.Heater
 				return CalculationStatus.Failed;
 			}
 
-			tec.Collector.Diameter = connector.InnerDiameter;
-			tec.Connection.Connector = connector;
+			technicalData.Collector.Diameter = connector.InnerDiameter;
+			technicalData.Connection.Connector = connector;
 
-			var tube = tec.Tube;
-			var frame = tec.Frame;
+			var tube = technicalData.Tube;
+			var frame = technicalData.Frame;
 			// Whole tube rows fit into the frame height less 50 mm. For example, 650 mm at a 25 mm
 			// interval gives 24 rows and a fin height of 600 mm.
-			tube.RowsHeight = (int)((frame.Height - 50) / tec.Tube.IntervalOnHeight);
-			tec.Fin.Height = tube.RowsHeight * tube.IntervalOnHeight;
+			tube.RowsHeight = (int)((frame.Height - 50) / technicalData.Tube.IntervalOnHeight);
+			technicalData.Fin.Height = tube.RowsHeight * tube.IntervalOnHeight;
 
 			// The height left over is split between top and bottom; the bottom takes the remainder
 			// that the integer cast drops from the top.
-			frame.Border.Top = (int)((frame.Height - tec.Fin.Height) / 2);
-			frame.Border.Bottom = frame.Height - (tec.Fin.Height + frame.Border.Top);
+			frame.Border.Top = (int)((frame.Height - technicalData.Fin.Height) / 2);
+			frame.Border.Bottom = frame.Height - (technicalData.Fin.Height + frame.Border.Top);
 			frame.Border.Front = 30;
 
-			var temp = _model.TechnicalData.Tube.Connecting == TubeConnecting.Hairpins
+			var backBorderFactor = _model.TechnicalData.Tube.Connecting == TubeConnecting.Hairpins
 				? 3.2
 				: 4.2;
 
 			// The back border is 3.2 mean tube diameters for hairpins and 4.2 otherwise, rounded
 			// up. For a 10 mm round tube that is 32 mm or 42 mm.
-			frame.Border.Back = Math.Ceiling(temp * (tube.DiameterDA + tube.DiameterDa) / 2);
+			frame.Border.Back = Math.Ceiling(backBorderFactor * (tube.DiameterDA + tube.DiameterDa) / 2);
 
 			var stamping = _model.TechnicalData.Fin.Stamping;
-			var hx1Cf = stamping.CorrugatedFinRegion;
-			var hyCf = stamping.CorrugatedFinHeight;
-			var anz1Cf = stamping.NumberOfFinCreases;
+			var corrugatedFinRegion = stamping.CorrugatedFinRegion;
+			var corrugatedFinHeight = stamping.CorrugatedFinHeight;
+			var creasesCount = stamping.NumberOfFinCreases;
 
 			// Corrugation factors: the crease count factor is (creases + 1)^0.05, and the crease
 			// angle in degrees comes from the corrugation height and region. The angle is zero
 			// when the region is zero.
-			var n1A = Math.Pow(anz1Cf + 1, 0.05);
+			var creaseNumberFactor = Math.Pow(creasesCount + 1, 0.05);
 
-			var philCf = hx1Cf == 0 ? 0 : (Math.Atan(hyCf * (anz1Cf - 1) / hx1Cf) * 180 / Math.PI);
+			var creaseAngle = corrugatedFinRegion == 0 ? 0 : (Math.Atan(corrugatedFinHeight * (creasesCount - 1) / corrugatedFinRegion) * 180 / Math.PI);
 
-			var A = 1 + 0.3 * Math.Sin(philCf * Math.PI / 180) + 0.2 * Math.Sin(philCf * Math.PI / 180) * Math.Sin(philCf * Math.PI / 180);
-			var basValueA = A * n1A;
+			var creaseAngleFactor = 1 + 0.3 * Math.Sin(creaseAngle * Math.PI / 180) + 0.2 * Math.Sin(creaseAngle * Math.PI / 180) * Math.Sin(creaseAngle * Math.PI / 180);
+			var baseValue = creaseAngleFactor * creaseNumberFactor;
 
-			// finStamping and stamping refer to the same object, so TubeInterval is written on the
-			// model's stamping.
-			var finStamping = stamping;
-			finStamping.TubeInterval = stamping.Coupling == Coupling.OnHeight
+			stamping.TubeInterval = stamping.Coupling == Coupling.OnHeight
 				? _model.TechnicalData.Tube.IntervalOnHeight
 				: _model.TechnicalData.Tube.IntervalOnDepth;
-			stamping.CreaseNumberFactor = n1A;
-			stamping.CorrugatedFinCreaseAngle = philCf;
-			stamping.CreaseAngleFactor = A;
-			stamping.BaseValue = basValueA;
+			stamping.CreaseNumberFactor = creaseNumberFactor;
+			stamping.CorrugatedFinCreaseAngle = creaseAngle;
+			stamping.CreaseAngleFactor = creaseAngleFactor;
+			stamping.BaseValue = baseValue;
 
-			var hxSlots = _model.TechnicalData.Fin.Stamping.Coupling == Coupling.OnDepth
-				? tec.Tube.IntervalOnDepth
-				: tec.Tube.IntervalOnHeight;
+			var slotPitch = _model.TechnicalData.Fin.Stamping.Coupling == Coupling.OnDepth
+				? technicalData.Tube.IntervalOnDepth
+				: technicalData.Tube.IntervalOnHeight;
 			// Ratio of the developed fin length to the flat length over one slot pitch. It is 1
 			// when the crease angle is zero, and PostCalculation uses that value to pick
 			// FinStructure.Smooth.
-			_finSurface = (hxSlots - hx1Cf + hx1Cf / Math.Cos(tec.Fin.Stamping.CorrugatedFinCreaseAngle * Math.PI / 180)) / hxSlots;
+			_finSurface = (slotPitch - corrugatedFinRegion + corrugatedFinRegion / Math.Cos(technicalData.Fin.Stamping.CorrugatedFinCreaseAngle * Math.PI / 180)) / slotPitch;
 
-			var delta1Mtube = tec.Tube.Thickness;
-			var d1AeBrutto = tube.DiameterDA / 2;
-			var d1IeBrutto = tube.DiameterDa / 2;
-			var betaE = (d1AeBrutto - d1IeBrutto) / (d1AeBrutto + d1IeBrutto);
-			// Ellipse perimeter from the two semi-axes in mm; for a round tube betaE is 0 and the
-			// result is π times the diameter.
-			var ulE1 = (d1AeBrutto + d1IeBrutto) * Math.PI * (1 + 3 * Math.Pow(betaE, 2) / (10 + Math.Sqrt(4 - 3 * Math.Pow(betaE, 2))));
-			_circleDiametermm = ulE1 / Math.PI;
+			var tubeThickness = technicalData.Tube.Thickness;
+			var semiAxisA = tube.DiameterDA / 2;
+			var semiAxisB = tube.DiameterDa / 2;
+			var axisRatio = (semiAxisA - semiAxisB) / (semiAxisA + semiAxisB);
+			// Ellipse perimeter from the two semi-axes in mm; for a round tube axisRatio is 0 and
+			// the result is π times the diameter.
+			var ellipsePerimetermm = (semiAxisA + semiAxisB) * Math.PI * (1 + 3 * Math.Pow(axisRatio, 2) / (10 + Math.Sqrt(4 - 3 * Math.Pow(axisRatio, 2))));
+			_circleDiametermm = ellipsePerimetermm / Math.PI;
 			// Flow cross section of one tube in m², taken from the semi-axes reduced by the wall
 			// thickness.
-			_crossSectionPerTube = (d1AeBrutto - delta1Mtube) * (d1IeBrutto - delta1Mtube) * Math.PI / 1000000;
+			_crossSectionPerTube = (semiAxisA - tubeThickness) * (semiAxisB - tubeThickness) * Math.PI / 1000000;
 			// Hydraulic diameter in m, equal to 4 × area over the wetted perimeter, where the
 			// perimeter is approximated by the circle-equivalent diameter less twice the wall.
-			_dTube = 4 * (d1AeBrutto - delta1Mtube) * (d1IeBrutto - delta1Mtube) / (_circleDiametermm - 2 * delta1Mtube) / 1000;
-			_dhTube = (_circleDiametermm - 2 * delta1Mtube) / 1000;
-			var u2e = 4 * d1AeBrutto * d1IeBrutto * Math.PI / ulE1;
-			// ReSharper disable once PossibleLossOfFraction
-			_tubeDiameterEffective = u2e / 1000 + 2 * tec.Protection.Thickness;
-			_ellipsePerimeter = ulE1 / 1000;
-			// The efficiency table needs _p, _q, _dtw, _dtk and _x0, which GetWgs itself sets
-			// before using them.
-			_wgs = GetWgs();
+			_dTube = 4 * (semiAxisA - tubeThickness) * (semiAxisB - tubeThickness) / (_circleDiametermm - 2 * tubeThickness) / 1000;
+			_dhTube = (_circleDiametermm - 2 * tubeThickness) / 1000;
+			var outerHydraulicDiametermm = 4 * semiAxisA * semiAxisB * Math.PI / ellipsePerimetermm;
+			_tubeDiameterEffective = outerHydraulicDiametermm / 1000 + 2 * technicalData.Protection.Thickness;
+			_ellipsePerimeter = ellipsePerimetermm / 1000;
+			// The efficiency table needs _p, _q, _agentTemperatureDrop, _airTemperatureRise and
+			// _x0, which GetEfficiencies itself sets before using them.
+			_efficiencies = GetEfficiencies();
 
 			var airTemperatureInlet = _model.Environment.Inlet.AirPoint.Temperature;
 			var airTemperatureOutlet = _model.Environment.Outlet.AirPoint.Temperature;
 			var agentTemperatureInlet = _model.Environment.Agent.TemperatureInlet;
 			var agentTemperatureOutlet = _model.Environment.Agent.TemperatureOutlet;
 
-			var dtwk = agentTemperatureInlet - airTemperatureOutlet;
-			var dkw = AgentTemperatureOutlet - airTemperatureInlet;
-			var isEqual = dtwk == dkw;
-			var deltaQuotient = dtwk / dkw;
+			var dtHot = agentTemperatureInlet - airTemperatureOutlet;
+			var dtCold = AgentTemperatureOutlet - airTemperatureInlet;
+			var isEqual = dtHot == dtCold;
+			var deltaQuotient = dtHot / dtCold;
 			// x0 is the decay length that makes exp(-x/x0) go from 1 to the end-to-end temperature
 			// difference ratio over the unit length. When both ends have equal differences the
 			// profile is flat and every zone weight is 1.
@@ -295,14 +290,14 @@ namespace ExchangerCore.Heater
 			var zones = new double[15];
 			for (var i = 0; i < zones.Length; i++)
 			{
-				var xq = i / 14.0;
-				var zx = isEqual ? 1 : deltaQuotient * Math.Exp(-xq / x0);
-				zones[i] = zx;
-				sum += zx;
+				var position = i / 14.0;
+				var weight = isEqual ? 1 : deltaQuotient * Math.Exp(-position / x0);
+				zones[i] = weight;
+				sum += weight;
 			}
 
-			var absDeltaT = (airTemperatureInlet - airTemperatureOutlet) / sum;
-			var absDeltaW = (agentTemperatureInlet - agentTemperatureOutlet) / sum;
+			var airStepPerWeight = (airTemperatureInlet - airTemperatureOutlet) / sum;
+			var agentStepPerWeight = (agentTemperatureInlet - agentTemperatureOutlet) / sum;
 
 			_coldZones = new double[zones.Length + 1];
 			_hotZones = new double[_coldZones.Length];
@@ -313,27 +308,27 @@ namespace ExchangerCore.Heater
 			_hotZones[0] = agent.TemperatureInlet;
 			for (var i = 0; i < zones.Length; i++)
 			{
-				_hotZones[i + 1] = _hotZones[i] - zones[i] * absDeltaW;
-				_coldZones[i + 1] = _coldZones[i] + zones[i] * absDeltaT;
+				_hotZones[i + 1] = _hotZones[i] - zones[i] * agentStepPerWeight;
+				_coldZones[i + 1] = _coldZones[i] + zones[i] * airStepPerWeight;
 			}
 			_dtmZones = new Dtm[_coldZones.Length - 1];
 
 			// Unlike the zone boundaries above, the per-zone log mean differences use equal
 			// temperature steps. Each zone's Temperature is the midpoint of its agent
 			// temperatures.
-			var stepW = (agentTemperatureInlet - agentTemperatureOutlet) / zones.Length;
-			var stepA = (airTemperatureOutlet - airTemperatureInlet) / zones.Length;
+			var agentStep = (agentTemperatureInlet - agentTemperatureOutlet) / zones.Length;
+			var airStep = (airTemperatureOutlet - airTemperatureInlet) / zones.Length;
 
-			var dta = agentTemperatureInlet;
-			var dtk = airTemperatureOutlet;
+			var agentTemperature = agentTemperatureInlet;
+			var airTemperature = airTemperatureOutlet;
 			for (var i = 0; i < _dtmZones.Length; i++)
 			{
-				var dtx = dta - stepW;
-				var dtxk = dtk - stepA;
-				var v = (dtx + dta) / 2;
-				_dtmZones[i] = new Dtm(v, GetDtmCounterCurrentFlow(dta, dtx, dtxk, dtk));
-				dta = dtx;
-				dtk = dtxk;
+				var agentNext = agentTemperature - agentStep;
+				var airNext = airTemperature - airStep;
+				var midTemperature = (agentNext + agentTemperature) / 2;
+				_dtmZones[i] = new Dtm(midTemperature, GetDtmCounterCurrentFlow(agentTemperature, agentNext, airNext, airTemperature));
+				agentTemperature = agentNext;
+				airTemperature = airNext;
 			}
 
 			return CalculationStatus.Success;
@@ -345,20 +340,20 @@ namespace ExchangerCore.Heater
 		/// and above decay by raising the previous value to the power 0.8. GetDtmReal interpolates
 		/// in this table by effective row count.
 		/// </summary>
-		private double[] GetWgs()
+		private double[] GetEfficiencies()
 		{
 			var dtms = new double[35];
-			var wgs = new double[35];
+			var efficiencies = new double[35];
 			_dtm = GetDtmCounterCurrentFlow();
 			_p = (AgentTemperatureInlet - AgentTemperatureOutlet) / (AgentTemperatureInlet - AirTemperatureInlet);
 			_q = (AirTemperatureOutlet - AirTemperatureInlet) / (AgentTemperatureInlet - AirTemperatureInlet);
-			_dtw = AgentTemperatureInlet - AgentTemperatureOutlet;
-			_dtk = AirTemperatureOutlet - AirTemperatureInlet;
+			_agentTemperatureDrop = AgentTemperatureInlet - AgentTemperatureOutlet;
+			_airTemperatureRise = AirTemperatureOutlet - AirTemperatureInlet;
 			dtms[0] = GetDtm0();
 			dtms[1] = GetDtm1(dtms[0]);
 			// Like x0 in PreCalculation, but from the log mean; it falls back to dtms[1] when both
 			// streams change by the same amount.
-			_x0 = _dtw == _dtk ? dtms[1] : _dtm / (_dtw - _dtk);
+			_x0 = _agentTemperatureDrop == _airTemperatureRise ? dtms[1] : _dtm / (_agentTemperatureDrop - _airTemperatureRise);
 
 			for (var i = 2; i < 12; i++)
 			{
@@ -368,16 +363,16 @@ namespace ExchangerCore.Heater
 
 			for (var i = 0; i < 12; i++)
 			{
-				wgs[i] = dtms[i] / _dtm;
+				efficiencies[i] = dtms[i] / _dtm;
 			}
 
-			for (var i = 12; i < wgs.Length; i++)
+			for (var i = 12; i < efficiencies.Length; i++)
 			{
-				wgs[i] = Math.Pow(wgs[i - 1], 0.8);
-				dtms[i] = _dtm * wgs[i];
+				efficiencies[i] = Math.Pow(efficiencies[i - 1], 0.8);
+				dtms[i] = _dtm * efficiencies[i];
 			}
 
-			return wgs;
+			return efficiencies;
 		}
 
 		private static double GetPressureLoss(double dischargeCoefficient, double density, double velocity)
@@ -391,7 +386,7 @@ namespace ExchangerCore.Heater
 		/// Prandtl–Kármán, fully rough and Colebrook friction factors. The two implicit ones run 15
 		/// fixed-point iterations, starting from 0.03.
 		/// </summary>
-		private static double GetDragFactor(double reynoldsNumber, double Roughness, double dh)
+		private static double GetDragFactor(double reynoldsNumber, double roughness, double dh)
 		{
 			var dragFactor = 64 / reynoldsNumber;
 			var f2 = 0.3164 * Math.Pow(reynoldsNumber, -0.25);
@@ -402,26 +397,26 @@ namespace ExchangerCore.Heater
 				f4 = Math.Pow(2 * Math.Log10(reynoldsNumber * Math.Sqrt(f4)), -2);
 			}
 
-			var f5 = Math.Pow(2 * Math.Log10(dh / Roughness) + 1.14, -2);
+			var f5 = Math.Pow(2 * Math.Log10(dh / roughness) + 1.14, -2);
 			var f6 = 0.03;
 			for (var i = 0; i < 15; i++)
 			{
-				f6 = Math.Pow(-2 * Math.Log10(2.51 / reynoldsNumber / Math.Sqrt(f6) + Roughness / 3.71 / dh), -2);
+				f6 = Math.Pow(-2 * Math.Log10(2.51 / reynoldsNumber / Math.Sqrt(f6) + roughness / 3.71 / dh), -2);
 			}
 
 			return new[] { dragFactor, f2, f3, f4, f5, f6 }.Max();
 		}
 
 		private static double GetPressureDrop(double massflow, double density, double viscosity, double roughness,
-			double totalCrossSection, double length, double circleCount,
-			Func<double, double> dischargeCoefficienFunc)
+			double totalCrossSection, double length, double circuitsCount,
+			Func<double, double> dischargeCoefficientFunc)
 		{
 			// Mean velocity is the mass flow divided by density, circuit count and cross section.
 			// The same length argument serves both as the Reynolds length and as the roughness
 			// diameter.
-			var velocity = massflow / density / circleCount / totalCrossSection;
+			var velocity = massflow / density / circuitsCount / totalCrossSection;
 			return GetPressureLoss(
-				dischargeCoefficienFunc(GetDragFactor(GetReynoldsNumber(velocity, length, density, viscosity),
+				dischargeCoefficientFunc(GetDragFactor(GetReynoldsNumber(velocity, length, density, viscosity),
 					roughness, length)),
 				density,
 				velocity);
@@ -430,8 +425,8 @@ namespace ExchangerCore.Heater
 		/// <summary>
 		/// Maps the tube rows in depth and the passes in series to an effective row count, then
 		/// reads the efficiency table at that count with linear interpolation. It also sets
-		/// _internalVentDrains and _wg as side effects. An effective count of 35 or more would
-		/// index past the table.
+		/// _internalVentDrains and _efficiency as side effects. An effective count of 35 or more
+		/// would index past the table.
 		/// </summary>
 		private double GetDtmReal(double tubeRowsOnDepth)
 		{
@@ -458,24 +453,20 @@ namespace ExchangerCore.Heater
 					}.Min() / tubeRowsOnDepth));
 			// Linear interpolation between table entries; for example, 2.4 rows gives wgs[1] +
 			// 0.4·(wgs[2] − wgs[1]).
-			var wgEffective = _wgs[(int)rowsEffective - 1] + (rowsEffective - (int)rowsEffective) * (_wgs[(int)rowsEffective] - _wgs[(int)rowsEffective - 1]);
-			// ReSharper disable once JoinDeclarationAndInitializer
-			double ventDrains;
-			ventDrains = 0.0;
-			double result = 0;
+			var efficiencyEffective = _efficiencies[(int)rowsEffective - 1] + (rowsEffective - (int)rowsEffective) * (_efficiencies[(int)rowsEffective] - _efficiencies[(int)rowsEffective - 1]);
 			// Vent drains are only counted for an even row count whose passes in series cover the
 			// depth: rows/2 − 1, so 4 rows gives 1.
-			ventDrains = ExcelFunctions.Even(tubeRowsOnDepth) == tubeRowsOnDepth && _tubeCouplingInSeries >= tubeRowsOnDepth
+			var ventDrains = ExcelFunctions.Even(tubeRowsOnDepth) == tubeRowsOnDepth && _tubeCouplingInSeries >= tubeRowsOnDepth
 				? (tubeRowsOnDepth / 2 - 1)
 				: 0.0;
 
 			// If the interpolated efficiency already meets the required minimum, no vent drains
 			// are used. Otherwise the rows are treated as half the depth, for example 4 rows read
 			// at 2.
-			_internalVentDrains = wgEffective >= _model.EfficiencyRequiredMin ? result : ventDrains;
+			_internalVentDrains = efficiencyEffective >= _model.EfficiencyRequiredMin ? 0.0 : ventDrains;
 			var rowsCorrected = _internalVentDrains == 0.0 ? rowsEffective : tubeRowsOnDepth / 2;
-			_wg = _wgs[(int)rowsCorrected - 1] + (rowsCorrected - (int)rowsCorrected) * (_wgs[(int)rowsCorrected] - _wgs[(int)rowsCorrected - 1]);
-			return _wg * _dtm;
+			_efficiency = _efficiencies[(int)rowsCorrected - 1] + (rowsCorrected - (int)rowsCorrected) * (_efficiencies[(int)rowsCorrected] - _efficiencies[(int)rowsCorrected - 1]);
+			return _efficiency * _dtm;
 		}
 
 		/// <summary>
@@ -486,13 +477,12 @@ namespace ExchangerCore.Heater
 		private CalculationStatus Approximation()
 		{
 			var limits = _model.Limits;
-			var tubesCrossTotal = limits.TubeRowsOnDepth.Max;
+			var tubeRowsOnDepthMax = limits.TubeRowsOnDepth.Max;
 			var step = limits.TubeRowsOnDepthStep;
 			var tubeRowsOnDepth = limits.TubeRowsOnDepth.Min;
 			var tubeRowsOnHeight = _model.TechnicalData.Tube.RowsHeight;
 
-			int circleCount;
-			// ReSharper disable once RedundantAssignment
+			int circuitsCount;
 			double dtmReal;
 
 			// First guess for circuits: flow area sized for 0.75/1.5 of the volume flow per second
@@ -501,7 +491,7 @@ namespace ExchangerCore.Heater
 			var circuitsStart = Math.Max(limits.CircuitsNumber.Min, circuitsNumber);
 
 			var circuitsMax = limits.CircuitsNumber.Max;
-			var finSpacingmm = limits.FinSpacing.Min;
+			var finSpacingMin = limits.FinSpacing.Min;
 			var finSpacingMax = limits.FinSpacing.Max;
 			var finSpacingStep = limits.FinSpacingStep;
 			var finSpacingCurrent = finSpacingMax;
@@ -510,7 +500,7 @@ namespace ExchangerCore.Heater
 
 			while (true)
 			{
-				circleCount = circuitsStart;
+				circuitsCount = circuitsStart;
 				int collectorCover;
 				do
 				{
@@ -519,7 +509,7 @@ namespace ExchangerCore.Heater
 					// For 48 tubes and 5 circuits, 9.6 rounds up to 10 and minus 2 gives 8. The
 					// 0.0001 pushes exact even quotients up to the next even number, so 48/6 = 8
 					// also yields 8.
-					_tubeCouplingInSeries = ExcelFunctions.Even(_tubesTotal / circleCount + 0.0001) - 2.0;
+					_tubeCouplingInSeries = ExcelFunctions.Even(_tubesTotal / circuitsCount + 0.0001) - 2.0;
 					dtmReal = GetDtmReal(tubeRowsOnDepth);
 					var tubeDiameterMean = (_model.TechnicalData.Tube.DiameterDA +
 							  _model.TechnicalData.Tube.DiameterDa) / 2.0;
@@ -528,14 +518,13 @@ namespace ExchangerCore.Heater
 					collectorCover = (int)Math.Ceiling((_internalVentDrains == 0.0 ? 1.0 : 2.5) * tubeDiameterMean +
 											 _model.TechnicalData.Connection.Connector.OutsideDiameter * 1000.0 +
 											 Math.Ceiling(4.2 * tubeDiameterMean) + 5.0);
-					var finWidth =
+					_finWidthmm =
 						_model.TechnicalData.Frame.Width - _model.TechnicalData.Frame.Border.Back - collectorCover;
-					_finWidthmm = finWidth;
 					// The agent pressure drop is checked at the maximum fin spacing regardless of
 					// the spacing tried later.
-					var pressureDropAgent = GetPressureDropAgent(circleCount, finSpacingCurrent / 1000, tubeRowsOnDepth, out _, out _);
+					var pressureDropAgent = GetPressureDropAgent(circuitsCount, finSpacingCurrent / 1000, tubeRowsOnDepth, out _, out _);
 
-					var blankTubes = (int) (_tubesTotal - circleCount * _tubeCouplingInSeries);
+					var blankTubes = (int) (_tubesTotal - circuitsCount * _tubeCouplingInSeries);
 
 					// Allowed blank tubes grow roughly as 2.5 % of the tube count plus about 2;
 					// for 48 tubes the limit is close to 2.2.
@@ -547,13 +536,13 @@ namespace ExchangerCore.Heater
 					}
 
 					// A circuit needs at least two tubes, hence the cap at half the tube count.
-					if (circleCount < circuitsMax && circleCount < tubeRowsOnDepth * tubeRowsOnHeight / 2)
+					if (circuitsCount < circuitsMax && circuitsCount < tubeRowsOnDepth * tubeRowsOnHeight / 2)
 					{
-						circleCount++;
+						circuitsCount++;
 						continue;
 					}
 
-					if (tubeRowsOnDepth >= tubesCrossTotal)
+					if (tubeRowsOnDepth >= tubeRowsOnDepthMax)
 					{
 						return CalculationStatus.ChangeLimits;
 					}
@@ -563,38 +552,37 @@ namespace ExchangerCore.Heater
 				finSpacingCurrent = finSpacingMax;
 				while (true)
 				{
-					var kCoeff = GetKCoeff(circleCount, finSpacingCurrent / 1000, tubeRowsOnDepth);
+					var kCoeff = GetKCoeff(circuitsCount, finSpacingCurrent / 1000, tubeRowsOnDepth);
 					// Required surface from duty / (real mean difference × k), compared below with
 					// the surface the geometry provides at this fin spacing.
-					var qhxNeoVorhanden = _qfl / dtmReal / kCoeff;
+					var surfaceRequired = _capacity / dtmReal / kCoeff;
 					var tube = _model.TechnicalData.Tube;
-					// ReSharper disable once UseObjectOrCollectionInitializer
-					var H8Beide = 2 * _finSurface * (tube.IntervalOnHeight * tube.IntervalOnDepth -
+					var surfacePerTubemm2 = 2 * _finSurface * (tube.IntervalOnHeight * tube.IntervalOnDepth -
 											tube.DiameterDA * tube.DiameterDa * Math.PI / 4) +
 											_ellipsePerimeter * (finSpacingCurrent - _model.TechnicalData.Fin.Thickness) *
 									1000; // Aussenflaeche Rohr + Rippe pro qm
-					var surfacePerTube = H8Beide / 1000000;
-					var qhxNeoMoegliche = surfacePerTube * _tubesTotal *
+					var surfacePerTube = surfacePerTubemm2 / 1000000;
+					var surfacePresent = surfacePerTube * _tubesTotal *
 										  _finWidthmm / finSpacingCurrent;
 					// Surface reserve in percent; 0 means the available surface exactly matches
 					// the requirement.
-					var efficiencyRequiredActual = 100 * (qhxNeoMoegliche / qhxNeoVorhanden - 1);
+					var surfaceReserve = 100 * (surfacePresent / surfaceRequired - 1);
 
-					if (efficiencyRequiredActual >= limits.SurfaceReserveMin)
+					if (surfaceReserve >= limits.SurfaceReserveMin)
 					{
-						PostCalculation(tubeRowsOnDepth, circleCount, finSpacingCurrent, _finWidthmm, efficiencyRequiredActual, qhxNeoVorhanden,
-							qhxNeoMoegliche, surfacePerTube, kCoeff, collectorCover);
+						PostCalculation(tubeRowsOnDepth, circuitsCount, finSpacingCurrent, _finWidthmm, surfaceReserve, surfaceRequired,
+							surfacePresent, surfacePerTube, kCoeff, collectorCover);
 						return CalculationStatus.Success;
 					}
 
-					if (!(finSpacingCurrent > finSpacingmm))
+					if (!(finSpacingCurrent > finSpacingMin))
 					{
 						break;
 					}
 					finSpacingCurrent -= finSpacingStep;
 				}
 
-				if (tubeRowsOnDepth >= tubesCrossTotal)
+				if (tubeRowsOnDepth >= tubeRowsOnDepthMax)
 				{
 					break;
 				}
@@ -633,17 +621,17 @@ namespace ExchangerCore.Heater
 			tube.PressureDrop = pressureDropTube / 1000;
 			var fin = technicalData.Fin;
 			var stamping = fin.Stamping;
-			var coupling = stamping.Coupling == Coupling.OnDepth;
+			var isCouplingOnDepth = stamping.Coupling == Coupling.OnDepth;
 			fin.Spacing = finSpacingmm;
 			fin.Width = finWidthmm;
 			fin.Depth = tube.IntervalOnDepth * tube.RowsDepth;
 			stamping.Exponent = stamping.CorrugatedFinHeight / (fin.Spacing - fin.Thickness);
-			stamping.HeatTransfer = _finHeateTransfer;
+			stamping.HeatTransfer = _finHeatTransfer;
 			fin.Surface = _finSurface;
 			// Structure is Smooth for a flat fin, Ribbed for a stamped fin coupled on depth, and
 			// Waved for any other stamped fin.
 			fin.Structure = fin.Surface == 1 ? FinStructure.Smooth : stamping.Coupling == Coupling.OnDepth && fin.Surface > 1 ? FinStructure.Ribbed : FinStructure.Waved;
-			stamping.PressureDrop = Math.Pow(stamping.HeatTransfer, coupling ? stamping.NumberOfFinCreases : 1.0 / 3);
+			stamping.PressureDrop = Math.Pow(stamping.HeatTransfer, isCouplingOnDepth ? stamping.NumberOfFinCreases : 1.0 / 3);
 			stamping.F = stamping.TubeInterval * (fin.Spacing - fin.Thickness);
 			stamping.Ldx = fin.Surface * fin.Thickness;
 			stamping.Fx = stamping.TubeInterval * (fin.Spacing - stamping.Ldx);
@@ -670,22 +658,22 @@ namespace ExchangerCore.Heater
 					 collector.Diameter + collector.Distance + 2 * frame.Thickness,
 					 fin.Depth) + 20, -1));
 			technicalData.CircuitsNumber = circuitsCount;
-			var d1AeMtube = tube.DiameterDA / 2;
-			var d1IeMtube = tube.DiameterDa / 2;
-			var innerDiameterEquivalent = Math.Sqrt((d1AeMtube - tube.Thickness) * (d1IeMtube - tube.Thickness) * Math.PI * 4 / Math.PI) / 1000;
+			var semiAxisA = tube.DiameterDA / 2;
+			var semiAxisB = tube.DiameterDa / 2;
+			var innerDiameterEquivalent = Math.Sqrt((semiAxisA - tube.Thickness) * (semiAxisB - tube.Thickness) * Math.PI * 4 / Math.PI) / 1000;
 			technicalData.Volume =
 				Math.Ceiling(innerDiameterEquivalent * innerDiameterEquivalent * Math.PI / 4 *
 							 (fin.Width + 2 * frame.Border.Back) * tube.Total + connector.InnerDiameter * connector.InnerDiameter * Math.PI / 4 * 2 * (fin.Height + 150));
 			_model.SurfaceRequired = surfaceRequired;
 			_model.SurfacePresent = surfacePresent;
 			_model.SurfaceReserve = surfaceReserve;
-			_model.Capacity = _qfl / 1000;
+			_model.Capacity = _capacity / 1000;
 			_model.KCoefficient = kCoeff;
-			var requiredArea = _qfl / kCoeff;
-			// Called again because _wg must match the final row depth before AverageTempDiff uses
-			// it.
+			var requiredArea = _capacity / kCoeff;
+			// Called again because _efficiency must match the final row depth before
+			// AverageTempDiff uses it.
 			var dtmReal = GetDtmReal(tubeRowsOnDepth);
-			_model.Environment.AverageTempDiff = Math.Min(requiredArea * _wg, dtmReal);
+			_model.Environment.AverageTempDiff = Math.Min(requiredArea * _efficiency, dtmReal);
 			_model.Environment.AverageTempDiffPercent = 100.0 * _model.Environment.AverageTempDiff /
 														GetDtmCounterCurrentFlow();
 			technicalData.BypassAirTubesFins = _bypassAirTubesFins;
@@ -696,7 +684,7 @@ namespace ExchangerCore.Heater
 			technicalData.EfficiencyHeatExchangerTotal = technicalData.HeatTransferTubesFins *
 														 technicalData.BypassAirTubesFins *
 														 technicalData.EfficiencyFinsTube;
-			_model.Efficiency = _wg * 100;
+			_model.Efficiency = _efficiency * 100;
 			HeaterEnvironment environment = _model.Environment;
 			environment.PressureDrop = GetPressureDropDry();
 			var agent = environment.Agent;
@@ -707,13 +695,13 @@ namespace ExchangerCore.Heater
 			// drop is zero.
 			agent.PressureDropFactor = tube.PressureDrop / collector.PressureDrop;
 			var faceArea = fin.Height * fin.Width / 1000000;
-			var outlet = (AirFlowEndpoint)environment.Outlet;
+			var outlet = environment.Outlet;
 			outlet.AirPoint = new AirPointHumid(_airOutlet.Temperature, _airOutlet.RelativeHumidity,
 				_airOutlet.Enthalpy, _airOutlet.AbsoluteHumidity, _airOutlet.Density);
 			outlet.Massflow = _airOutlet.Massflow;
 			outlet.Volumeflow = _airOutlet.VolumeFlow;
 			outlet.Velocity = Mollier.GetVelocity(_airOutlet.VolumeFlow, faceArea);
-			var inlet = (AirFlowEndpoint)environment.Inlet;
+			var inlet = environment.Inlet;
 			inlet.AirPoint = new AirPointHumid(_airInlet.Temperature, _airInlet.RelativeHumidity,
 				_airInlet.Enthalpy, _airInlet.AbsoluteHumidity, _airInlet.Density);
 			inlet.Volumeflow = _airInlet.VolumeFlow;
@@ -734,24 +722,20 @@ namespace ExchangerCore.Heater
 		/// </summary>
 		private double GetFlowSpeed(double volumeflow, double finSpacingmm)
 		{
-			var features = _model.TechnicalData;
-			var intervalH = features.Tube.IntervalOnHeight;
-			var intervalV = features.Tube.IntervalOnDepth;
+			var technicalData = _model.TechnicalData;
+			var intervalH = technicalData.Tube.IntervalOnHeight;
+			var intervalV = technicalData.Tube.IntervalOnDepth;
 			var finThickness = 0.2;
 			var finWidth = _finWidthmm;
-			var tubeRowsOnHeight = features.Tube.RowsHeight;
+			var tubeRowsOnHeight = technicalData.Tube.RowsHeight;
 			var spacingFree = finSpacingmm - finThickness;
-			double crossSectionSmooth;
-			double intervalHTubes;
-			double crossSectionStamped;
-			intervalHTubes = _model.TechnicalData.Fin.Stamping.Coupling == Coupling.OnDepth ? intervalV : intervalH;
+			var intervalHTubes = _model.TechnicalData.Fin.Stamping.Coupling == Coupling.OnDepth ? intervalV : intervalH;
 			var faceHeight = tubeRowsOnHeight * intervalH;
-			crossSectionSmooth = intervalHTubes * spacingFree;
+			var crossSectionSmooth = intervalHTubes * spacingFree;
 			var finThicknessEffective = finThickness * _finSurface;
-			crossSectionStamped = intervalHTubes * (finSpacingmm - finThicknessEffective);
+			var crossSectionStamped = intervalHTubes * (finSpacingmm - finThicknessEffective);
 			var crossSectionFactor = crossSectionSmooth / crossSectionStamped;
 
-			// ReSharper disable once PossibleLossOfFraction
 			return (_model.TechnicalData.Fin.Stamping.Coupling == Coupling.OnHeight && _finSurface > 1
 				       ? crossSectionFactor * volumeflow / faceHeight / finWidth
 				       : volumeflow / faceHeight / finWidth) * 1000000;
@@ -776,12 +760,12 @@ namespace ExchangerCore.Heater
 			var hydraulicDiameter = 1.8 * (fin.Spacing - finThicknessTotal) / 1000 + 0.1 * _tubeDiameterEffective;
 			var re2 = flowSpeed * hydraulicDiameter * _airMean.Density / freeAreaRatio / _airMean.Viscosity;
 			var reDe = flowSpeed * _tubeDiameterEffective * _airMean.Density / freeAreaRatio / _airMean.Viscosity;
-			var laminarPart = 879.645943005142 * (0.75 + Math.Pow(Math.Pow(pitchRatioV, 0.5) - 0.6, 2)) / Math.Pow(pitchRatioH, 1.6) /
+			var laminarPart = 280 * Math.PI * (0.75 + Math.Pow(Math.Pow(pitchRatioV, 0.5) - 0.6, 2)) / Math.Pow(pitchRatioH, 1.6) /
 					   (4 * pitchRatioH * pitchRatioV - Math.PI) / reDe;
 			var frictionColebrook = 0.03;
 			for (var i = 0; i < 15; i++)
 			{
-				frictionColebrook = Math.Pow(-2 * Math.Log10(2.51 / re2 / Math.Sqrt(frictionColebrook) + 2.1024258760107817E-05 / hydraulicDiameter), -2);
+				frictionColebrook = Math.Pow(-2 * Math.Log10(2.51 / re2 / Math.Sqrt(frictionColebrook) + 7.8E-05 / 3.71 / hydraulicDiameter), -2);
 			}
 
 			var gapRatio = (fin.Spacing - finThicknessTotal) / (tube.IntervalOnHeight - de);
@@ -824,9 +808,8 @@ namespace ExchangerCore.Heater
 			var frame = technicalData.Frame;
 			var collector = technicalData.Collector;
 			var connector = technicalData.Connection.Connector;
-			var circleDiametermm = _circleDiametermm;
-			var innerDiameter = circleDiametermm - 2 * tube.Thickness;
-			var tubeMass = (circleDiametermm * circleDiametermm - innerDiameter * innerDiameter) * Math.PI / 4 *
+			var innerDiameter = _circleDiametermm - 2 * tube.Thickness;
+			var tubeMass = (_circleDiametermm * _circleDiametermm - innerDiameter * innerDiameter) * Math.PI / 4 *
 						   (fin.Width + 2 * frame.Border.Back) * tube.Total *
 						   tube.Unit.Metal.Density / 1000000000;
 			var collectorMass = (connector.OutsideDiameter * connector.OutsideDiameter -
@@ -871,9 +854,7 @@ namespace ExchangerCore.Heater
 			var batteryArrange = hourlyEffectiveness.BatteryArrange * (tube.Total * 0.3 / 60 + frameMass / 100);
 			// Widen holes
 			var tubesExpanding = hourlyEffectiveness.TubesExpanding * tube.Total * fin.Width / 1000 * 0.5 / 60;
-			double soldering;
-			// ReSharper disable once ConditionIsAlwaysTrueOrFalse
-			soldering = tube.Connecting == TubeConnecting.Welded
+			var soldering = tube.Connecting == TubeConnecting.Welded
 				? 5.5
 				: (tube.Connecting == TubeConnecting.Soldered ? 1.0 : 0.5);
 			var tubeCoupling = hourlyEffectiveness.TubeCouplingProduce * (tube.InternalVentDrains * 60 + tube.Total * soldering + 5) / 60;
@@ -893,7 +874,7 @@ namespace ExchangerCore.Heater
 			return cost * riskFactor;
 		}
 
-		private double GetPerfomance(double enthalpyOutlet, double enthalpyInlet)
+		private double GetPerformance(double enthalpyOutlet, double enthalpyInlet)
 		{
 			return _model.Environment.Definition.Massflow * (enthalpyOutlet - enthalpyInlet);
 		}
@@ -908,50 +889,42 @@ namespace ExchangerCore.Heater
 			out double pressureDropCollector,
 			out double pressureDropTube)
 		{
-			// ReSharper disable once UnusedVariable
-			var roughness = _model.TechnicalData.Tube.Roughness / 1000;
 			var technicalData = _model.TechnicalData;
-			// ReSharper disable 3 UnusedVariable
-			var tube = technicalData.Tube;
-			var fin = technicalData.Fin;
 			var crossSectionTubes = circuitsCount * _crossSectionPerTube;
 			var diameter = technicalData.Collector.Diameter;
 			var crossSectionCollector = diameter * diameter * Math.PI / 4;
-			GetReynoldsNumber(_massflow / _liquidI.Density / crossSectionCollector, technicalData.Collector.Diameter, _liquidI.Density,
-				_liquidI.Viscosity);
-			var collectorLength = technicalData.Fin.Height / 1000 / 1.0 + 0.2;
+			var collectorLength = technicalData.Fin.Height / 1000 + 0.2;
 			var collectorFunc = new Func<double, double>(x => x * collectorLength / technicalData.Collector.Diameter + 3.0);
-			pressureDropCollector = GetPressureDrop(_massflow, _liquidI.Density, _liquidI.Viscosity,
+			pressureDropCollector = GetPressureDrop(_massflow, _liquidInlet.Density, _liquidInlet.Viscosity,
 										technicalData.Tube.Roughness / 1000, crossSectionCollector, diameter, 1.0, collectorFunc) +
-									GetPressureDrop(_massflow, _liquidO.Density, _liquidO.Viscosity,
+									GetPressureDrop(_massflow, _liquidOutlet.Density, _liquidOutlet.Viscosity,
 										technicalData.Tube.Roughness / 1000, crossSectionCollector, diameter, 1.0, collectorFunc);
 			var finWidth = _finWidthmm / 1000.0;
-			GetGradientTotal(finSpacing, finWidth, circuitsCount, tubeRowsOnDepth, out var kWert,
-				out var kWert2, out var kWert3);
+			GetGradientTotal(finSpacing, finWidth, circuitsCount, tubeRowsOnDepth, out var kMean,
+				out var kInlet, out var kOutlet);
 			var dTube = _dTube;
 			var tubeFunc = new Func<double, double>(x => _tubeCouplingInSeries * x * finWidth / dTube + _tubeCouplingInSeries);
 			var tubeFuncMean = new Func<double, double>(x =>
 				_tubeCouplingInSeries * x * finWidth / dTube + _tubeCouplingInSeries - 1.0);
 			var logDropInlet = Math.Log(
-				GetPressureDrop(_massflow, _liquidI.Density, _liquidI.Viscosity,
+				GetPressureDrop(_massflow, _liquidInlet.Density, _liquidInlet.Viscosity,
 					_model.TechnicalData.Tube.Unit.Metal.Roughness / 1000, crossSectionTubes, dTube, 1.0, tubeFunc));
 			var logDropMean = Math.Log(GetPressureDrop(_massflow, _liquid.Density, _liquid.Viscosity,
 				_model.TechnicalData.Tube.Unit.Metal.Roughness / 1000, crossSectionTubes, dTube, 1.0, tubeFuncMean));
-			var logDropOutlet = Math.Log(GetPressureDrop(_massflow, _liquidO.Density, _liquidO.Viscosity,
+			var logDropOutlet = Math.Log(GetPressureDrop(_massflow, _liquidOutlet.Density, _liquidOutlet.Viscosity,
 				_model.TechnicalData.Tube.Unit.Metal.Roughness / 1000, crossSectionTubes, dTube, 1.0, tubeFunc));
 			var zoneCount = _dtmZones.Length;
-			var qZone = _qfl / zoneCount;
+			var qZone = _capacity / zoneCount;
 			var tin = AgentTemperatureInlet;
 			var tmean = (AgentTemperatureInlet + AgentTemperatureOutlet) / 2;
 			var tout = AgentTemperatureOutlet;
-			// Quadratic k(T) = kA·T² + kB·T + kC through three points. Note the pairing: kWert3
-			// (outlet) at tout, kWert2 (inlet) at tin, kWert (mean) at tmean. If tin equals tout
-			// the denominator is zero.
-			var kA = ((tmean - tin) * (kWert3 - kWert2) - (tout - tin) * (kWert - kWert2)) /
+			// Quadratic k(T) = kA·T² + kB·T + kC through three points: kOutlet at tout, kInlet at
+			// tin and kMean at tmean. If tin equals tout the denominator is zero.
+			var kA = ((tmean - tin) * (kOutlet - kInlet) - (tout - tin) * (kMean - kInlet)) /
 					   ((tmean - tin) * (tout * tout - tin * tin) -
 						(tout - tin) * (tmean * tmean - tin * tin));
-			var kB = (kWert - kWert2 - kA * (tmean * tmean - tin * tin)) / (tmean - tin);
-			var kC = kWert2 - kA * tin * tin - kB * tin;
+			var kB = (kMean - kInlet - kA * (tmean * tmean - tin * tin)) / (tmean - tin);
+			var kC = kInlet - kA * tin * tin - kB * tin;
 			var dropA = ((tmean - tin) * (logDropOutlet - logDropInlet) - (tout - tin) * (logDropMean - logDropInlet)) /
 						((tmean - tin) * (tout * tout - tin * tin) - (tout - tin) * (tmean * tmean - tin * tin));
 			var dropB = (logDropMean - logDropInlet - dropA * (tmean * tmean - tin * tin)) / (tmean - tin);
@@ -980,18 +953,18 @@ namespace ExchangerCore.Heater
 		private double GetKCoeff(int circuitsCount, double finSpacing, int tubeRowsOnDepth)
 		{
 			var finWidth = _finWidthmm / 1000.0;
-			GetGradientTotal(finSpacing, finWidth, circuitsCount, tubeRowsOnDepth, out var kWert, out var kWert2,
-				out var kWert3);
+			GetGradientTotal(finSpacing, finWidth, circuitsCount, tubeRowsOnDepth, out var kMean, out var kInlet,
+				out var kOutlet);
 			var zoneCount = _dtmZones.Length;
-			var qhxNeo = _qfl / zoneCount;
+			var qZone = _capacity / zoneCount;
 			var tin = AgentTemperatureInlet;
 			var tmean = (AgentTemperatureInlet + AgentTemperatureOutlet) / 2;
 			var tout = AgentTemperatureOutlet;
-			var kA = ((tmean - tin) * (kWert3 - kWert2) - (tout - tin) * (kWert - kWert2)) /
+			var kA = ((tmean - tin) * (kOutlet - kInlet) - (tout - tin) * (kMean - kInlet)) /
 					   ((tmean - tin) * (tout * tout - tin * tin) -
 						(tout - tin) * (tmean * tmean - tin * tin));
-			var kB = (kWert - kWert2 - kA * (tmean * tmean - tin * tin)) / (tmean - tin);
-			var kC = kWert2 - kA * tin * tin - kB * tin;
+			var kB = (kMean - kInlet - kA * (tmean * tmean - tin * tin)) / (tmean - tin);
+			var kC = kInlet - kA * tin * tin - kB * tin;
 			var weightSum = 0.0;
 			var kSum = 0.0;
 			for (var i = 0; i < zoneCount; i++)
@@ -999,7 +972,7 @@ namespace ExchangerCore.Heater
 				var dtm = _dtmZones[i];
 				var temperature = dtm.Temperature;
 				var kZone = kA * temperature * temperature + kB * temperature + kC;
-				var weight = qhxNeo / dtm.Value / kZone;
+				var weight = qZone / dtm.Value / kZone;
 				kSum += kZone * weight;
 				weightSum += weight;
 			}
@@ -1011,24 +984,22 @@ namespace ExchangerCore.Heater
 		/// Total heat transfer coefficients at mean, agent inlet and agent outlet conditions, each
 		/// with the air state it meets in counter-current flow: the inverse of
 		/// fouling, wall and protection, fluid-side and air-side resistances, all referred to the
-		/// outer surface through areaRatio. It also sets _bypassAirTubesFins and _finHeateTransfer,
+		/// outer surface through areaRatio. It also sets _bypassAirTubesFins and _finHeatTransfer,
 		/// which PostCalculation reads.
 		/// </summary>
-		private void GetGradientTotal(double finSpacing, double finWidth, int circuitCount, int tubeRowsOnDepth,
-			out double kWert0, out double kWert1, out double kWert2)
+		private void GetGradientTotal(double finSpacing, double finWidth, int circuitsCount, int tubeRowsOnDepth,
+			out double kMean, out double kInlet, out double kOutlet)
 		{
 			var technicalData = _model.TechnicalData;
 			var tube = technicalData.Tube;
 			var thermalConductivity = technicalData.Tube.Unit.Metal.ThermalConductivity;
-			var delta1Mtube = technicalData.Tube.Thickness / 1000;
-			var delta1Few1Mtube = technicalData.Protection.Thickness;
-			// ReSharper disable once UseObjectOrCollectionInitializer
-			var deltaGesMtube = delta1Mtube +
-								delta1Few1Mtube;
+			var tubeThickness = technicalData.Tube.Thickness / 1000;
+			var protectionThickness = technicalData.Protection.Thickness;
+			var thicknessTotal = tubeThickness + protectionThickness;
 			// The floor of 0.01 keeps a zero protection conductivity from dividing by zero.
-			var thermalConductivityTd = Math.Max(technicalData.Protection.Conductivity, 0.01);
-			var lambdaGesTd = deltaGesMtube /
-							  (delta1Mtube / thermalConductivity + delta1Few1Mtube / thermalConductivityTd);
+			var protectionConductivity = Math.Max(technicalData.Protection.Conductivity, 0.01);
+			var conductivityTotal = thicknessTotal /
+							  (tubeThickness / thermalConductivity + protectionThickness / protectionConductivity);
 			var surfacePerTube = (2 * _finSurface * (tube.IntervalOnHeight * tube.IntervalOnDepth - tube.DiameterDA * tube.DiameterDa * Math.PI / 4) +
 						_ellipsePerimeter * (finSpacing * 1000 - _model.TechnicalData.Fin.Thickness) * 1000) / 1000000;
 			var tubeInnerSurface = _dhTube * finSpacing * Math.PI;
@@ -1036,33 +1007,33 @@ namespace ExchangerCore.Heater
 			var finSpacingmm = finSpacing * 1000;
 			var intervalHTubes = tube.IntervalOnHeight;
 			var intervalVTubes = tube.IntervalOnDepth;
-			var finTemperatureEntryD = 0.2;
+			var finThicknessmm = 0.2;
 			var corrugatedFinHeight = _model.TechnicalData.Fin.Stamping.CorrugatedFinHeight;
 			_bypassAirTubesFins = Math.Pow(1 - Math.Exp(-4 * tubeRowsOnDepth *
-									   ((finSpacingmm - finTemperatureEntryD) * tube.DiameterDA * Math.PI + 2 * finTemperatureEntryD *
+									   ((finSpacingmm - finThicknessmm) * tube.DiameterDA * Math.PI + 2 * finThicknessmm *
 										intervalHTubes * intervalVTubes) / (finSpacingmm * intervalHTubes * intervalVTubes)),
 											   0.25);
-			var heightRatio = corrugatedFinHeight / (finSpacingmm - finTemperatureEntryD);
-			_finHeateTransfer = _model.TechnicalData.Fin.Stamping.Coupling == Coupling.OnDepth
+			var heightRatio = corrugatedFinHeight / (finSpacingmm - finThicknessmm);
+			_finHeatTransfer = _model.TechnicalData.Fin.Stamping.Coupling == Coupling.OnDepth
 										? Math.Pow(_model.TechnicalData.Fin.Stamping.BaseValue, heightRatio)
 										: Math.Pow(
 											Math.Pow(_model.TechnicalData.Fin.Stamping.BaseValue, 2.0 / 3),
 											heightRatio);
-			var wallResistance = areaRatio * deltaGesMtube / lambdaGesTd;
+			var wallResistance = areaRatio * thicknessTotal / conductivityTotal;
 			var resistanceBase = Environment.Outlet.Fouling.Value + wallResistance +
 						Environment.Inlet.Fouling.Value * areaRatio;
 			var resistanceMean = resistanceBase +
-						GetInletGradient(_liquid, circuitCount, finWidth, areaRatio) +
-						GetGradientOutlet(areaRatio, _airMean, finSpacing, thermalConductivityTd, tubeRowsOnDepth);
+						GetInletGradient(_liquid, circuitsCount, finWidth, areaRatio) +
+						GetGradientOutlet(areaRatio, _airMean, finSpacing, protectionConductivity, tubeRowsOnDepth);
 			var resistanceInlet = resistanceBase +
-						GetInletGradient(_liquidI, circuitCount, finWidth, areaRatio) +
-						GetGradientOutlet(areaRatio, _airOutlet, finSpacing, thermalConductivityTd, tubeRowsOnDepth);
+						GetInletGradient(_liquidInlet, circuitsCount, finWidth, areaRatio) +
+						GetGradientOutlet(areaRatio, _airOutlet, finSpacing, protectionConductivity, tubeRowsOnDepth);
 			var resistanceOutlet = resistanceBase +
-						GetInletGradient(_liquidO, circuitCount, finWidth, areaRatio) +
-						GetGradientOutlet(areaRatio, _airInlet, finSpacing, thermalConductivityTd, tubeRowsOnDepth);
-			kWert0 = 1.0 / resistanceMean;
-			kWert1 = 1.0 / resistanceInlet;
-			kWert2 = 1.0 / resistanceOutlet;
+						GetInletGradient(_liquidOutlet, circuitsCount, finWidth, areaRatio) +
+						GetGradientOutlet(areaRatio, _airInlet, finSpacing, protectionConductivity, tubeRowsOnDepth);
+			kMean = 1.0 / resistanceMean;
+			kInlet = 1.0 / resistanceInlet;
+			kOutlet = 1.0 / resistanceOutlet;
 		}
 
 		/// <summary>
@@ -1079,20 +1050,20 @@ namespace ExchangerCore.Heater
 			var intervalVTubes = technicalData.Tube.IntervalOnDepth / 1000.0;
 			var intervalHm = intervalHTubes / 1000.0;
 			var finThicknessmm = 0.2;
-			var finEntryTemp = finThicknessmm / 1000.0;
+			var finThickness = finThicknessmm / 1000.0;
 			var protectionThickness = technicalData.Protection.Thickness;
-			var finThicknessTotal = finEntryTemp + 2 * protectionThickness;
+			var finThicknessTotal = finThickness + 2 * protectionThickness;
 			var finSpacingmm = finSpacing * 1000;
-			var k1M = technicalData.Fin.Unit.Metal.ThermalConductivity;
-			var k1Ges = finThicknessTotal / (finEntryTemp / k1M + 2 * protectionThickness / Math.Pow(protectionConductivity * k1M * k1M, 1.0 / 3));
+			var finConductivity = technicalData.Fin.Unit.Metal.ThermalConductivity;
+			var finConductivityTotal = finThicknessTotal / (finThickness / finConductivity + 2 * protectionThickness / Math.Pow(protectionConductivity * finConductivity * finConductivity, 1.0 / 3));
 			var pitchRatioH = intervalHm / _tubeDiameterEffective;
 			var pitchRatioV = intervalVTubes / _tubeDiameterEffective;
-			var freeAreaRatio = (1.0 - 0.7853981633974483 / pitchRatioH) * ((finSpacing - finThicknessTotal) / finSpacing);
-			var ueNeuLSl = _tubeDiameterEffective * Math.PI / 2;
+			var freeAreaRatio = (1.0 - Math.PI / 4 / pitchRatioH) * ((finSpacing - finThicknessTotal) / finSpacing);
+			var flowLength = _tubeDiameterEffective * Math.PI / 2;
 			var v = GetFlowSpeed(point.VolumeFlow, finSpacingmm);
-			var reynolds = GetReynoldsNumber(v, ueNeuLSl / freeAreaRatio, point.Density, point.Viscosity);
+			var reynolds = GetReynoldsNumber(v, flowLength / freeAreaRatio, point.Density, point.Viscosity);
 			var airConductivity = point.ThermalConductivity;
-			var prandtl = Mollier.GetPrandtl(point.Viscosity, point.SpecificHeatConductivity, airConductivity);
+			var prandtl = Mollier.GetPrandtl(point.Viscosity, point.SpecificHeat, airConductivity);
 			var nusseltLaminar = 0.664 * Math.Pow(reynolds, 0.5) * Math.Pow(prandtl, 1.0 / 3);
 			var nusseltTurbulent = 0.037 * Math.Pow(reynolds, 0.8) * prandtl / (1 +
 														 2.443 * Math.Pow(reynolds, -0.1) *
@@ -1109,16 +1080,15 @@ namespace ExchangerCore.Heater
 				? (1 + 2.0 / 3 / pitchRatioV)
 				: (1 + 0.7 * (pitchRatioV / pitchRatioH - 0.3) / (Math.Pow(freeAreaRatio, 1.5) *
 											  Math.Pow(pitchRatioV / pitchRatioH + 0.7, 2)));
-			var contactFactor = Math.Pow(1 - Math.Exp(-finThicknessmm * k1M / areaRatio), 0.25);
+			var contactFactor = Math.Pow(1 - Math.Exp(-finThicknessmm * finConductivity / areaRatio), 0.25);
 			var efficiencyFactor = technicalData.EfficiencyFinsTube * contactFactor * _bypassAirTubesFins;
-			var alpha = (1 + rowFactor * (tubeRowsOnDepth - 1)) / tubeRowsOnDepth * nusselt * airConductivity / ueNeuLSl *
-						_finHeateTransfer * efficiencyFactor;
-			var finParameter = finHeight * Math.Sqrt(2 * alpha / k1Ges / finThicknessTotal);
+			var alpha = (1 + rowFactor * (tubeRowsOnDepth - 1)) / tubeRowsOnDepth * nusselt * airConductivity / flowLength *
+						_finHeatTransfer * efficiencyFactor;
+			var finParameter = finHeight * Math.Sqrt(2 * alpha / finConductivityTotal / finThicknessTotal);
 			var finEfficiency = technicalData.EfficiencyFinsTube * Math.Tanh(finParameter) / finParameter;
 			var alphaEffective = (1 - finAreaRatio * (1 - finEfficiency)) * alpha;
 			var velocityFactor = intervalHm * finSpacing / (intervalHm - _tubeDiameterEffective) / (finSpacing - finThicknessTotal);
-			var reVeNeu = GetReynoldsNumber(v * velocityFactor, _tubeDiameterEffective, point.Density, point.Viscosity);
-			var pr = Mollier.GetPrandtl(point.Viscosity, point.SpecificHeatConductivity, airConductivity);
+			var reynoldsBank = GetReynoldsNumber(v * velocityFactor, _tubeDiameterEffective, point.Density, point.Viscosity);
 			var areaRatioTotal = (2 * (intervalHm * intervalVTubes - _tubeDiameterEffective *
 							  _tubeDiameterEffective * Math.PI / 4) +
 							 _tubeDiameterEffective * Math.PI * (finSpacing - finThicknessTotal)) /
@@ -1126,12 +1096,12 @@ namespace ExchangerCore.Heater
 			var alphaBank = (technicalData.Tube.Arrangement == Arrangement.Staggered
 								? tubeRowsOnDepth <= 2 ? 0.33 : tubeRowsOnDepth == 3 ? 0.36 : 0.38
 								: tubeRowsOnDepth <= 3 ? 0.2 : 0.22) *
-						Math.Pow(reVeNeu, 0.6) *
+						Math.Pow(reynoldsBank, 0.6) *
 						Math.Pow(areaRatioTotal, -0.15) *
-						Math.Pow(pr, 1.0 / 3) *
+						Math.Pow(prandtl, 1.0 / 3) *
 						airConductivity /
 						_tubeDiameterEffective *
-						_finHeateTransfer *
+						_finHeatTransfer *
 						efficiencyFactor;
 			if (technicalData.Tube.Arrangement == Arrangement.Inline)
 			{
@@ -1147,11 +1117,11 @@ namespace ExchangerCore.Heater
 				: (intervalHm >= intervalVTubes
 					? 1.28 * (intervalVTubes / _tubeDiameterEffective) * Math.Sqrt(intervalHm / intervalVTubes - 0.2)
 					: 1.28 * (intervalHm / _tubeDiameterEffective) * Math.Sqrt(intervalVTubes / intervalHm - 0.2));
-			var rkfa5 = _model.Environment.Vdi1955.Value;
-			var rkfa6 = _model.Environment.Vdi1985.Value;
-			var rkfa7 = _model.Environment.Vdi1998.Value;
+			var weightVdi1955 = _model.Environment.Vdi1955.Value;
+			var weightVdi1985 = _model.Environment.Vdi1985.Value;
+			var weightVdi1998 = _model.Environment.Vdi1998.Value;
 			var finParameterBank = _tubeDiameterEffective / 2 * (finRadiusRatioBank - 1) * (1 + 0.35 * Math.Log(finRadiusRatioBank)) *
-						Math.Sqrt(2 * alphaBank / k1Ges / finThicknessTotal);
+						Math.Sqrt(2 * alphaBank / finConductivityTotal / finThicknessTotal);
 			var finEfficiencyBank = technicalData.EfficiencyFinsTube * Math.Tanh(finParameterBank) / finParameterBank;
 			var finAreaBank = 2 * _finSurface *
 			(intervalHm * intervalVTubes - _tubeDiameterEffective * _tubeDiameterEffective * Math.PI / 4);
@@ -1161,8 +1131,8 @@ namespace ExchangerCore.Heater
 			var finAreaRatioBank = finAreaBank / totalAreaBank;
 			var alphaEffectiveBank = (1 - finAreaRatioBank * (1 - finEfficiencyBank)) * alphaBank;
 			var alphaEffectiveOther = 0.0;
-			var alphaWeighted = (alphaEffective * rkfa5 + alphaEffectiveBank * rkfa6 +
-						 alphaEffectiveOther * rkfa7) / (rkfa5 + rkfa6 + rkfa7);
+			var alphaWeighted = (alphaEffective * weightVdi1955 + alphaEffectiveBank * weightVdi1985 +
+						 alphaEffectiveOther * weightVdi1998) / (weightVdi1955 + weightVdi1985 + weightVdi1998);
 			return 1.0 / alphaWeighted;
 		}
 
@@ -1172,10 +1142,10 @@ namespace ExchangerCore.Heater
 		/// numbers. With the entry depth and boundary layer height fixed at zero, the correction
 		/// factor is 1.
 		/// </summary>
-		private double GetInletGradient(ILiquid liquid, int circuitCount, double finWidth, double areaRatio)
+		private double GetInletGradient(ILiquid liquid, int circuitsCount, double finWidth, double areaRatio)
 		{
 			var dTube = _dTube;
-			var crossSection = circuitCount * _crossSectionPerTube;
+			var crossSection = circuitsCount * _crossSectionPerTube;
 			var reFluid = GetReynoldsNumber(_massflow / liquid.Density / crossSection, dTube, liquid.Density,
 				liquid.Viscosity);
 			var dragFactor = Math.Pow(1.82 * Math.Log10(reFluid) - 1.64, -2.0) / 8;
@@ -1193,8 +1163,8 @@ namespace ExchangerCore.Heater
 			var tubeTemperature = Math.Tanh(finParameter) / finParameter;
 			var boundaryLayerHeightFluid = 0.0;
 			var innerPerimeter = _dhTube * Math.PI;
-			var kWert6 = alpha * (1 - (1 - tubeTemperature) * boundaryLayerHeightFluid / innerPerimeter);
-			return areaRatio / kWert6;
+			var alphaCorrected = alpha * (1 - (1 - tubeTemperature) * boundaryLayerHeightFluid / innerPerimeter);
+			return areaRatio / alphaCorrected;
 		}
 
 		/// <summary>
@@ -1243,7 +1213,7 @@ namespace ExchangerCore.Heater
 
 		private double GetDtm1(double dtm0)
 		{
-			if (_dtw == _dtk && dtm0 < 1)
+			if (_agentTemperatureDrop == _airTemperatureRise && dtm0 < 1)
 			{
 				return Math.Sqrt(dtm0);
 			}
@@ -1276,8 +1246,8 @@ namespace ExchangerCore.Heater
 			for (var i = 1; i <= zoneCount; i++)
 			{
 				var position = i * zoneStep;
-				var hotOutlet = isLinear ? AgentTemperatureInlet - _dtw * position : AgentTemperatureInlet - _dtw * (1 - Math.Exp(-position / _x0)) / expNorm;
-				var coldOutlet = isLinear ? AirTemperatureOutlet - _dtk * position : AirTemperatureOutlet - _dtk * (1 - Math.Exp(-position / _x0)) / expNorm;
+				var hotOutlet = isLinear ? AgentTemperatureInlet - _agentTemperatureDrop * position : AgentTemperatureInlet - _agentTemperatureDrop * (1 - Math.Exp(-position / _x0)) / expNorm;
+				var coldOutlet = isLinear ? AirTemperatureOutlet - _airTemperatureRise * position : AirTemperatureOutlet - _airTemperatureRise * (1 - Math.Exp(-position / _x0)) / expNorm;
 				var pZone = (flowInlet - hotOutlet) / (flowInlet - coldOutlet);
 				var qZone = (flowOutlet - coldOutlet) / (flowInlet - coldOutlet);
 				var logArg = Math.Max(1 - qZone / pZone * Math.Log(1 / (1 - pZone)), 1E-300);
@@ -1323,7 +1293,7 @@ namespace ExchangerCore.Heater
 
 			public double Enthalpy { get; set; }
 
-			public double SpecificHeatConductivity { get; set; }
+			public double SpecificHeat { get; set; }
 
 			public double ThermalConductivity { get; set; }
 

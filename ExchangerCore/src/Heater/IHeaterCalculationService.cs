@@ -5,6 +5,6 @@ namespace ExchangerCore.Heater
         /// <summary>
         /// Reports the outcome as a status rather than by throwing.
         /// </summary>
-        CalculationStatus Calculate(HeaterModel coolerModel, Price price);
+        CalculationStatus Calculate(HeaterModel heaterModel, Price price);
     }
 }
