@@ -1,20 +1,16 @@
 namespace ExchangerCore
 {
-    using CalculationCore.ChemicalElement;
     using Xceed.Wpf.Toolkit.PropertyGrid.Attributes;
 
     [ExpandableObject]
     public class Collector
     {
         /// <summary>
-        /// Unit must be set and its Metal must implement ISubsance, otherwise Density throws.
+        /// Unit and its Metal must be set, otherwise Density throws.
         /// </summary>
         public Item Unit { get; set; }
 
-        /// <summary>
-        /// The cast fails with InvalidCastException if Metal is of another type.
-        /// </summary>
-        public double Density => ((ISubsance)Unit.Metal).Density;
+        public double Density => Unit.Metal.Density;
 
         public double Diameter { get; internal set; }
         public double Covering { get; internal set; }

@@ -356,11 +356,11 @@ namespace ExchangerCore
         {
             // Falls back to ToString() when the value has no named field or no Description
             // attribute.
-            var fi = value.GetType().GetField(value.ToString());
+            var field = value.GetType().GetField(value.ToString());
 
-            if (fi != null)
+            if (field != null)
             {
-                var attributes = fi.GetCustomAttributes(typeof(DescriptionAttribute), true) as DescriptionAttribute[];
+                var attributes = field.GetCustomAttributes(typeof(DescriptionAttribute), true) as DescriptionAttribute[];
 
                 if (attributes != null && attributes.Length > 0)
                     return attributes[0].Description;

@@ -60,7 +60,7 @@ namespace ExchangerCore
             {
                 _priceBase = value;
                 NotifyPropertyChanged();
-                NotifyPropertyChanged("PriceNet");
+                NotifyPropertyChanged(nameof(PriceNet));
             }
         }
 
@@ -84,7 +84,7 @@ namespace ExchangerCore
                 // RaiseAndSetIfChanged raises only for ExchangeRate itself; PriceNet is derived
                 // from it and needs its own notification.
                 RaiseAndSetIfChanged(ref _exchangeRate, value);
-                NotifyPropertyChanged("PriceNet");
+                NotifyPropertyChanged(nameof(PriceNet));
             }
         }
 

@@ -37,14 +37,13 @@ namespace ExchangerCore
         #region Constructor
 
         /// <summary>
-        /// The parameter Thickness shares the property's name, which is why the property is
-        /// assigned through this.
+        /// The thickness is in metres.
         /// </summary>
-        public Protection(string name, string description, double Thickness, double density, double conductivity, double materialPrice)
+        public Protection(string name, string description, double thickness, double density, double conductivity, double materialPrice)
         {
             Name = name;
             Description = description;
-            this.Thickness = Thickness;
+            Thickness = thickness;
             Density = density;
             Conductivity = conductivity;
             MaterialPrice = materialPrice;

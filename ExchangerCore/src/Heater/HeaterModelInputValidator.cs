@@ -58,11 +58,10 @@ namespace ExchangerCore.Heater
             RuleFor(model => model.Environment.Agent).Must(agent => 
             {
                 var customLiquid = (CustomLiquid)agent.Liquid;
-                Agent agentModel = agent;
-                if (customLiquid.Point1.Temperature >= agentModel.TemperatureInlet &&
-                    customLiquid.Point2.Temperature < agentModel.TemperatureInlet &&
-                    customLiquid.Point2.Temperature > agentModel.TemperatureOutlet &&
-                    customLiquid.Point3.Temperature <= agentModel.TemperatureOutlet)
+                if (customLiquid.Point1.Temperature >= agent.TemperatureInlet &&
+                    customLiquid.Point2.Temperature < agent.TemperatureInlet &&
+                    customLiquid.Point2.Temperature > agent.TemperatureOutlet &&
+                    customLiquid.Point3.Temperature <= agent.TemperatureOutlet)
                 {
                     return true;
                 }

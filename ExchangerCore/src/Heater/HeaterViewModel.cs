@@ -66,7 +66,7 @@ namespace ExchangerCore.Heater
                     // here.
                     _model.Environment.Agent.PropertyChanged += (o, e) =>
                     {
-                        if (e.PropertyName == "TemperatureInlet" || e.PropertyName == "TemperatureOutlet")
+                        if (e.PropertyName == nameof(Agent.TemperatureInlet) || e.PropertyName == nameof(Agent.TemperatureOutlet))
                         {
                             UpdateLiquids();
                         }
@@ -150,7 +150,7 @@ namespace ExchangerCore.Heater
                     Definition = new AirFlowEndpoint
                     {
                         AirPoint = new AirPointHumid(20, 40, pressure),
-                        Volumeflow = 6.944444444444445
+                        Volumeflow = 25000.0 / 3600
                     }
                 },
                 TechnicalData = new TechnicalData
@@ -542,7 +542,7 @@ namespace ExchangerCore.Heater
         /// <returns>Возвращает двухмерный массив данных.</returns>
         public string[,] GetClipboardData()
         {
-            var envi = Model.Environment;
+            var environment = Model.Environment;
             var data = Model.TechnicalData;
             // The title encodes tube pitches, diameter, rows, fin width, fin spacing, circuits and
             // the three metals, for example "…-4R-52T-…-2.5PA-20C-…".
@@ -615,10 +615,10 @@ namespace ExchangerCore.Heater
             clipboardData[6, 5] = "";
             clipboardData[6, 6] = Order.Customer.Email;
 
-            clipboardData[7, 0] = StringTable.AverageTempDiff + " ( " + envi.AverageTempDiffPercent.ToString("F2", culture) + " % )";
+            clipboardData[7, 0] = StringTable.AverageTempDiff + " ( " + environment.AverageTempDiffPercent.ToString("F2", culture) + " % )";
             clipboardData[7, 1] = "";
             clipboardData[7, 2] = LangResources.StringTable.K;
-            clipboardData[7, 3] = envi.AverageTempDiff.ToString("F3", culture);
+            clipboardData[7, 3] = environment.AverageTempDiff.ToString("F3", culture);
             clipboardData[7, 4] = "";
             clipboardData[7, 5] = "";
             clipboardData[7, 6] = Order.Customer.Homepage;
@@ -645,7 +645,7 @@ namespace ExchangerCore.Heater
             clipboardData[10, 2] = LangResources.StringTable.m2K_W;
             clipboardData[10, 3] = "";
             clipboardData[10, 4] = "";
-            clipboardData[10, 5] = envi.Outlet.Fouling.Value.ToString("0.000E+00", culture);
+            clipboardData[10, 5] = environment.Outlet.Fouling.Value.ToString("0.000E+00", culture);
             clipboardData[10, 6] = "With compliment of";
 
             clipboardData[11, 0] = StringTable.HeightOverSeaLevel;
@@ -653,7 +653,7 @@ namespace ExchangerCore.Heater
             clipboardData[11, 2] = LangResources.StringTable.m;
             clipboardData[11, 3] = "";
             clipboardData[11, 4] = "";
-            clipboardData[11, 5] = envi.SeaLevel.ToString("F3", culture);
+            clipboardData[11, 5] = environment.SeaLevel.ToString("F3", culture);
             clipboardData[11, 6] = "";
 
             clipboardData[12, 0] = StringTable.Pressure;
@@ -661,81 +661,81 @@ namespace ExchangerCore.Heater
             clipboardData[12, 2] = LangResources.StringTable.hPa;
             clipboardData[12, 3] = "";
             clipboardData[12, 4] = "";
-            clipboardData[12, 5] = (envi.Pressure / 100).ToString("F3", culture);
+            clipboardData[12, 5] = (environment.Pressure / 100).ToString("F3", culture);
             clipboardData[12, 6] = Order.Customer.Representative;
 
             clipboardData[13, 0] = StringTable.Temp;
             clipboardData[13, 1] = "";
             clipboardData[13, 2] = LangResources.StringTable.C;
-            clipboardData[13, 3] = envi.Inlet.AirPoint.Temperature.ToString("F3", culture);
-            clipboardData[13, 4] = envi.Outlet.AirPoint.Temperature.ToString("F3", culture);
-            clipboardData[13, 5] = envi.Definition.AirPoint.Temperature.ToString("F3", culture);
+            clipboardData[13, 3] = environment.Inlet.AirPoint.Temperature.ToString("F3", culture);
+            clipboardData[13, 4] = environment.Outlet.AirPoint.Temperature.ToString("F3", culture);
+            clipboardData[13, 5] = environment.Definition.AirPoint.Temperature.ToString("F3", culture);
             clipboardData[13, 6] = "Direct dialing";
 
             clipboardData[14, 0] = StringTable.RelHumidity;
             clipboardData[14, 1] = "";
             clipboardData[14, 2] = LangResources.StringTable.Percent;
-            clipboardData[14, 3] = envi.Inlet.AirPoint.RelativeHumidity.ToString("F3", culture);
-            clipboardData[14, 4] = envi.Outlet.AirPoint.RelativeHumidity.ToString("F3", culture);
-            clipboardData[14, 5] = envi.Definition.AirPoint.RelativeHumidity.ToString("F3", culture);
+            clipboardData[14, 3] = environment.Inlet.AirPoint.RelativeHumidity.ToString("F3", culture);
+            clipboardData[14, 4] = environment.Outlet.AirPoint.RelativeHumidity.ToString("F3", culture);
+            clipboardData[14, 5] = environment.Definition.AirPoint.RelativeHumidity.ToString("F3", culture);
             clipboardData[14, 6] = Order.Customer.DirectPhone;
 
             clipboardData[15, 0] = StringTable.AbsHumidity;
             clipboardData[15, 1] = "";
             clipboardData[15, 2] = LangResources.StringTable.UnitAbsoluteHumidity;
             // Scaled by 1000, so a value of 0.0012 is shown as 1.200.
-            clipboardData[15, 3] = (envi.Inlet.AirPoint.AbsoluteHumidity * 1000).ToString("F3", culture);
-            clipboardData[15, 4] = (envi.Outlet.AirPoint.AbsoluteHumidity * 1000).ToString("F3", culture);
-            clipboardData[15, 5] = (envi.Definition.AirPoint.AbsoluteHumidity * 1000).ToString("F3", culture);
+            clipboardData[15, 3] = (environment.Inlet.AirPoint.AbsoluteHumidity * 1000).ToString("F3", culture);
+            clipboardData[15, 4] = (environment.Outlet.AirPoint.AbsoluteHumidity * 1000).ToString("F3", culture);
+            clipboardData[15, 5] = (environment.Definition.AirPoint.AbsoluteHumidity * 1000).ToString("F3", culture);
             clipboardData[15, 6] = "";
 
             clipboardData[16, 0] = StringTable.DensityHumid;
             clipboardData[16, 1] = "";
             clipboardData[16, 2] = LangResources.StringTable.UnitDensity;
-            clipboardData[16, 3] = envi.Inlet.AirPoint.Density.ToString("F3", culture);
-            clipboardData[16, 4] = envi.Outlet.AirPoint.Density.ToString("F3", culture);
-            clipboardData[16, 5] = envi.Definition.AirPoint.Density.ToString("F3", culture);
+            clipboardData[16, 3] = environment.Inlet.AirPoint.Density.ToString("F3", culture);
+            clipboardData[16, 4] = environment.Outlet.AirPoint.Density.ToString("F3", culture);
+            clipboardData[16, 5] = environment.Definition.AirPoint.Density.ToString("F3", culture);
             clipboardData[16, 6] = Order.Customer.Plant;
 
             clipboardData[17, 0] = StringTable.Enthalpy;
             clipboardData[17, 1] = "";
             clipboardData[17, 2] = LangResources.StringTable.kjkg;
             // Divided by 1000 to match the kJ/kg label; 25000 becomes 25.000.
-            clipboardData[17, 3] = (envi.Inlet.AirPoint.Enthalpy / 1000).ToString("F3", culture);
-            clipboardData[17, 4] = (envi.Outlet.AirPoint.Enthalpy / 1000).ToString("F3", culture);
-            clipboardData[17, 5] = (envi.Definition.AirPoint.Enthalpy / 1000).ToString("F3", culture);
+            clipboardData[17, 3] = (environment.Inlet.AirPoint.Enthalpy / 1000).ToString("F3", culture);
+            clipboardData[17, 4] = (environment.Outlet.AirPoint.Enthalpy / 1000).ToString("F3", culture);
+            clipboardData[17, 5] = (environment.Definition.AirPoint.Enthalpy / 1000).ToString("F3", culture);
             clipboardData[17, 6] = Order.Customer.Object;
 
             clipboardData[18, 0] = StringTable.VolumeFlowHumid;
             clipboardData[18, 1] = "";
             clipboardData[18, 2] = LangResources.StringTable.UnitVolumeflow;
             // Multiplied by 3600 to convert per-second flow to hourly; 6.944… becomes 25000.000.
-            clipboardData[18, 3] = (envi.Inlet.Volumeflow * 3600).ToString("F3", culture);
-            clipboardData[18, 4] = (envi.Outlet.Volumeflow * 3600).ToString("F3", culture);
-            clipboardData[18, 5] = (envi.Definition.Volumeflow * 3600).ToString("F3", culture);
+            clipboardData[18, 3] = (environment.Inlet.Volumeflow * 3600).ToString("F3", culture);
+            clipboardData[18, 4] = (environment.Outlet.Volumeflow * 3600).ToString("F3", culture);
+            clipboardData[18, 5] = (environment.Definition.Volumeflow * 3600).ToString("F3", culture);
             clipboardData[18, 6] = Order.Customer.Position;
 
             clipboardData[19, 0] = StringTable.MassFlowDry;
             clipboardData[19, 1] = "";
             clipboardData[19, 2] = LangResources.StringTable.UnitMassFlow;
-            clipboardData[19, 3] = (envi.Inlet.Massflow * 3600).ToString("F3", culture);
-            clipboardData[19, 4] = (envi.Outlet.Massflow * 3600).ToString("F3", culture);
-            clipboardData[19, 5] = (envi.Definition.Massflow * 3600).ToString("F3", culture);
+            clipboardData[19, 3] = (environment.Inlet.Massflow * 3600).ToString("F3", culture);
+            clipboardData[19, 4] = (environment.Outlet.Massflow * 3600).ToString("F3", culture);
+            clipboardData[19, 5] = (environment.Definition.Massflow * 3600).ToString("F3", culture);
             clipboardData[19, 6] = "";
 
             clipboardData[20, 0] = StringTable.Velocity;
             clipboardData[20, 1] = "";
             clipboardData[20, 2] = LangResources.StringTable.ms;
-            clipboardData[20, 3] = envi.Inlet.Velocity.ToString("F3", culture);
-            clipboardData[20, 4] = envi.Outlet.Velocity.ToString("F3", culture);
-            clipboardData[20, 5] = envi.Definition.Velocity.ToString("F3", culture);
+            clipboardData[20, 3] = environment.Inlet.Velocity.ToString("F3", culture);
+            clipboardData[20, 4] = environment.Outlet.Velocity.ToString("F3", culture);
+            clipboardData[20, 5] = environment.Definition.Velocity.ToString("F3", culture);
             clipboardData[20, 6] = "";
 
             clipboardData[21, 0] = StringTable.PressureDropDry1;
             clipboardData[21, 1] = "";
             clipboardData[21, 2] = LangResources.StringTable.pa;
             clipboardData[21, 3] = "";
-            clipboardData[21, 4] = envi.PressureDrop.ToString("F3", culture);
+            clipboardData[21, 4] = environment.PressureDrop.ToString("F3", culture);
             clipboardData[21, 5] = "";
             clipboardData[21, 6] = "";
 
@@ -747,7 +747,7 @@ namespace ExchangerCore.Heater
             clipboardData[22, 5] = "";
             clipboardData[22, 6] = "";
 
-            clipboardData[23, 0] = envi.Agent.Liquid.DisplayName;
+            clipboardData[23, 0] = environment.Agent.Liquid.DisplayName;
             clipboardData[23, 1] = "";
             clipboardData[23, 2] = "";
             clipboardData[23, 3] = "";
@@ -758,7 +758,7 @@ namespace ExchangerCore.Heater
             clipboardData[24, 0] = StringTable.FoulingInside;
             clipboardData[24, 1] = "";
             clipboardData[24, 2] = LangResources.StringTable.m2K_W;
-            clipboardData[24, 3] = envi.Inlet.Fouling.Value.ToString("0.000E+00", culture);
+            clipboardData[24, 3] = environment.Inlet.Fouling.Value.ToString("0.000E+00", culture);
             clipboardData[24, 4] = "";
             clipboardData[24, 5] = "";
             clipboardData[24, 6] = "";
@@ -766,7 +766,7 @@ namespace ExchangerCore.Heater
             clipboardData[25, 0] = StringTable.Temp + " " + StringTable.Inlet;
             clipboardData[25, 1] = "";
             clipboardData[25, 2] = LangResources.StringTable.C;
-            clipboardData[25, 3] = envi.Agent.TemperatureInlet.ToString("F3", culture);
+            clipboardData[25, 3] = environment.Agent.TemperatureInlet.ToString("F3", culture);
             clipboardData[25, 4] = "";
             clipboardData[25, 5] = "";
             clipboardData[25, 6] = "";
@@ -774,7 +774,7 @@ namespace ExchangerCore.Heater
             clipboardData[26, 0] = StringTable.Temp + " " + StringTable.Outlet;
             clipboardData[26, 1] = "";
             clipboardData[26, 2] = LangResources.StringTable.C;
-            clipboardData[26, 3] = envi.Agent.TemperatureOutlet.ToString("F3", culture);
+            clipboardData[26, 3] = environment.Agent.TemperatureOutlet.ToString("F3", culture);
             clipboardData[26, 4] = "";
             clipboardData[26, 5] = "";
             clipboardData[26, 6] = "";
@@ -782,7 +782,7 @@ namespace ExchangerCore.Heater
             clipboardData[27, 0] = StringTable.Temp + " " + StringTable.Selection;
             clipboardData[27, 1] = "";
             clipboardData[27, 2] = LangResources.StringTable.C;
-            clipboardData[27, 3] = envi.Agent.Liquid.Temperature.ToString("F3", culture);
+            clipboardData[27, 3] = environment.Agent.Liquid.Temperature.ToString("F3", culture);
             clipboardData[27, 4] = "";
             clipboardData[27, 5] = "";
             clipboardData[27, 6] = "";
@@ -790,7 +790,7 @@ namespace ExchangerCore.Heater
             clipboardData[28, 0] = StringTable.Density;
             clipboardData[28, 1] = "";
             clipboardData[28, 2] = LangResources.StringTable.UnitDensity;
-            clipboardData[28, 3] = envi.Agent.Liquid.Density.ToString("F3", culture);
+            clipboardData[28, 3] = environment.Agent.Liquid.Density.ToString("F3", culture);
             clipboardData[28, 4] = "";
             clipboardData[28, 5] = "";
             clipboardData[28, 6] = "";
@@ -799,7 +799,7 @@ namespace ExchangerCore.Heater
             clipboardData[29, 1] = "";
             clipboardData[29, 2] = LangResources.StringTable.kJ_kgK;
             // J/(kg·K) to kJ/(kg·K): 4186 becomes 4.186.
-            clipboardData[29, 3] = (envi.Agent.Liquid.SpecificHeat / 1000).ToString("F3", culture);
+            clipboardData[29, 3] = (environment.Agent.Liquid.SpecificHeat / 1000).ToString("F3", culture);
             clipboardData[29, 4] = "";
             clipboardData[29, 5] = "";
             clipboardData[29, 6] = "";
@@ -807,7 +807,7 @@ namespace ExchangerCore.Heater
             clipboardData[30, 0] = StringTable.HeatCond;
             clipboardData[30, 1] = "";
             clipboardData[30, 2] = LangResources.StringTable.W_mK;
-            clipboardData[30, 3] = envi.Agent.Liquid.ThermalConductivity.ToString("F3", culture);
+            clipboardData[30, 3] = environment.Agent.Liquid.ThermalConductivity.ToString("F3", culture);
             clipboardData[30, 4] = "";
             clipboardData[30, 5] = "";
             clipboardData[30, 6] = "";
@@ -816,7 +816,7 @@ namespace ExchangerCore.Heater
             clipboardData[31, 1] = "";
             clipboardData[31, 2] = LangResources.StringTable.pas;
             // Viscosity is very small, so it uses exponent format to keep significant digits.
-            clipboardData[31, 3] = envi.Agent.Liquid.Viscosity.ToString("E3", culture);
+            clipboardData[31, 3] = environment.Agent.Liquid.Viscosity.ToString("E3", culture);
             clipboardData[31, 4] = "";
             clipboardData[31, 5] = "";
             clipboardData[31, 6] = "";
@@ -824,7 +824,7 @@ namespace ExchangerCore.Heater
             clipboardData[32, 0] = StringTable.VolumeFlow;
             clipboardData[32, 1] = "";
             clipboardData[32, 2] = LangResources.StringTable.UnitVolumeflow;
-            clipboardData[32, 3] = envi.Agent.Volumeflow.ToString("F3", culture);
+            clipboardData[32, 3] = environment.Agent.Volumeflow.ToString("F3", culture);
             clipboardData[32, 4] = "";
             clipboardData[32, 5] = "";
             clipboardData[32, 6] = "";
@@ -832,7 +832,7 @@ namespace ExchangerCore.Heater
             clipboardData[33, 0] = StringTable.Velocity;
             clipboardData[33, 1] = "";
             clipboardData[33, 2] = LangResources.StringTable.ms;
-            clipboardData[33, 3] = envi.Agent.Velocity.ToString("F3", culture);
+            clipboardData[33, 3] = environment.Agent.Velocity.ToString("F3", culture);
             clipboardData[33, 4] = "";
             clipboardData[33, 5] = "";
             clipboardData[33, 6] = "";
@@ -840,7 +840,7 @@ namespace ExchangerCore.Heater
             clipboardData[34, 0] = StringTable.PressureDrop + " (T/C)";
             clipboardData[34, 1] = "";
             clipboardData[34, 2] = "---";
-            clipboardData[34, 3] = envi.Agent.PressureDropFactor.ToString("F3", culture);
+            clipboardData[34, 3] = environment.Agent.PressureDropFactor.ToString("F3", culture);
             clipboardData[34, 4] = "";
             clipboardData[34, 5] = "";
             clipboardData[34, 6] = "";
@@ -849,7 +849,7 @@ namespace ExchangerCore.Heater
             clipboardData[35, 1] = "";
             clipboardData[35, 2] = LangResources.StringTable.kPa;
             // Pa to kPa, the same scaling stored in the geometry's PressureDropAgent.
-            clipboardData[35, 3] = (envi.Agent.PressureDrop / 1000).ToString("F3", culture);
+            clipboardData[35, 3] = (environment.Agent.PressureDrop / 1000).ToString("F3", culture);
             clipboardData[35, 4] = "";
             clipboardData[35, 5] = "";
             clipboardData[35, 6] = "";
@@ -876,7 +876,7 @@ namespace ExchangerCore.Heater
             clipboardData[38, 3] = data.Tube.Total.ToString("F0", culture);
             clipboardData[38, 4] = "";
             clipboardData[38, 5] = StringTable.Tubes + " :";
-            clipboardData[38, 6] = data.Tube.Unit.Metal.DisplayName.ToString();
+            clipboardData[38, 6] = data.Tube.Unit.Metal.DisplayName;
 
             clipboardData[39, 0] = StringTable.TubesBlank;
             clipboardData[39, 1] = "";
@@ -899,7 +899,7 @@ namespace ExchangerCore.Heater
             clipboardData[41, 2] = LangResources.StringTable.Piece;
             clipboardData[41, 3] = data.Tube.RowsDepth.ToString("F0", culture);
             clipboardData[41, 4] = "";
-            clipboardData[41, 5] = (StringTable.Tubes + " :");
+            clipboardData[41, 5] = StringTable.Tubes + " :";
             clipboardData[41, 6] = GetDescription(data.Tube.Shape);
 
             clipboardData[42, 0] = StringTable.TubeRowsOnHeight;
@@ -908,7 +908,7 @@ namespace ExchangerCore.Heater
             clipboardData[42, 3] = data.Tube.RowsHeight.ToString("F0", culture);
             clipboardData[42, 4] = "";
             clipboardData[42, 5] = StringTable.Collector + " : ";
-            clipboardData[42, 6] = data.Collector.Unit.Metal.DisplayName.ToString();
+            clipboardData[42, 6] = data.Collector.Unit.Metal.DisplayName;
 
             clipboardData[43, 0] = StringTable.TubeCouplingInSeries;
             clipboardData[43, 1] = "";
@@ -924,7 +924,7 @@ namespace ExchangerCore.Heater
             clipboardData[44, 3] = data.CircuitsNumber.ToString("F0", culture);
             clipboardData[44, 4] = "";
             clipboardData[44, 5] = StringTable.Connections + " : ";
-            clipboardData[44, 6] = data.Connection.Material.DisplayName.ToString();
+            clipboardData[44, 6] = data.Connection.Material.DisplayName;
 
             clipboardData[45, 0] = StringTable.Volume;
             clipboardData[45, 1] = "";
@@ -940,7 +940,7 @@ namespace ExchangerCore.Heater
             clipboardData[46, 3] = data.Weight.ToString("F0", culture);
             clipboardData[46, 4] = "";
             clipboardData[46, 5] = StringTable.Fins_Colon;
-            clipboardData[46, 6] = data.Fin.Unit.Metal.DisplayName.ToString();
+            clipboardData[46, 6] = data.Fin.Unit.Metal.DisplayName;
 
             clipboardData[47, 0] = StringTable.Connections;
             clipboardData[47, 1] = "G";
@@ -956,7 +956,7 @@ namespace ExchangerCore.Heater
             clipboardData[48, 3] = data.Frame.Height.ToString("F0", culture);
             clipboardData[48, 4] = "";
             clipboardData[48, 5] = StringTable.Frame_Colon;
-            clipboardData[48, 6] = data.Frame.Unit.Metal.DisplayName.ToString();
+            clipboardData[48, 6] = data.Frame.Unit.Metal.DisplayName;
 
             clipboardData[49, 0] = StringTable.FrameWidth;
             clipboardData[49, 1] = "BT";
@@ -1471,13 +1471,13 @@ namespace ExchangerCore.Heater
         {
             var agent = _model.Environment.Agent;
             var agentTemp = HeaterCalculationService.GetAgentTemperature(Model.Environment);
-            foreach (var l in Liquids)
+            foreach (var liquid in Liquids)
             {
                 // && binds tighter than ||, so a CustomLiquid always gets the agent temperature,
                 // whatever its range.
-                l.Temperature = agent.TemperatureInlet <= l.MaxTemperature
-                                && agent.TemperatureOutlet >= l.MinTemperature
-                                || l is CustomLiquid ? agentTemp : double.NaN;
+                liquid.Temperature = agent.TemperatureInlet <= liquid.MaxTemperature
+                                && agent.TemperatureOutlet >= liquid.MinTemperature
+                                || liquid is CustomLiquid ? agentTemp : double.NaN;
             }
         }
     }
