@@ -135,11 +135,11 @@ namespace Export
                     ctx.DrawRectangle(vb, null, new Rect(new Point(), bounds.Size));
                 }
 
-                renderTarget = dv as Visual;
+                renderTarget = dv;
             }
             else
             {
-                renderTarget = source as Visual;
+                renderTarget = source;
             }
 
             renderBitmap.Render(renderTarget);

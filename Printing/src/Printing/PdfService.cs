@@ -38,20 +38,20 @@ namespace Printing
                 // layout GetDocument builds.
                 printTicket.PageOrientation = Settings.Orientation;
 
-                printTicket.PageMediaSize = printQueue.GetPrintCapabilities().PageMediaSizeCapability.SingleOrDefault(papaerSize => papaerSize.PageMediaSizeName == Settings.PaperSizeName);
+                printTicket.PageMediaSize = printQueue.GetPrintCapabilities().PageMediaSizeCapability.SingleOrDefault(paperSize => paperSize.PageMediaSizeName == Settings.PaperSizeName);
 
                 using (var stream = new MemoryStream())
                 {
                     using (var package = Package.Open(stream, FileMode.Create, FileAccess.ReadWrite))
                     {
-                        var uriString = new Uri("pack://TempXpsFile.xps");
+                        var packageUri = new Uri("pack://TempXpsFile.xps");
                         // XpsDocument is given this pack URI, so the package is registered under
                         // it first; it is removed before the package is disposed, also when
                         // printing fails.
-                        PackageStore.AddPackage(uriString, package);
+                        PackageStore.AddPackage(packageUri, package);
                         try
                         {
-                            var xpsDocument = new XpsDocument(package, CompressionOption.NotCompressed, uriString.AbsoluteUri);
+                            var xpsDocument = new XpsDocument(package, CompressionOption.NotCompressed, packageUri.AbsoluteUri);
 
                             var writer = PrintQueue.CreateXpsDocumentWriter(printQueue);
 
@@ -64,7 +64,7 @@ namespace Printing
                         }
                         finally
                         {
-                            PackageStore.RemovePackage(uriString);
+                            PackageStore.RemovePackage(packageUri);
                         }
                     }
                 }

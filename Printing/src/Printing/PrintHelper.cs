@@ -32,7 +32,7 @@ namespace Printing
         /// Shows the document in a modal DocumentViewer. If a parent window is passed, its Content
         /// is replaced by the viewer and ShowDialog is called on it.
         /// </summary>
-        public static void ShowPrintPreview(System.Collections.Generic.IEnumerable<FrameworkElement> pages, PrintSettings settings, Window parent = null)
+        public static void ShowPrintPreview(IEnumerable<FrameworkElement> pages, PrintSettings settings, Window parent = null)
         {
             FixedDocument fixedDoc = GetDocument(pages, settings);
 
@@ -168,16 +168,14 @@ namespace Printing
             if (parent is null)
                 return null;
 
-            T controlChild;//result
-            int controlsCout = VisualTreeHelper.GetChildrenCount(parent);
-            DependencyObject control;
-            for (int i = 0; i < controlsCout; i++)
+            int controlsCount = VisualTreeHelper.GetChildrenCount(parent);
+            for (int i = 0; i < controlsCount; i++)
             {
-                control = VisualTreeHelper.GetChild(parent, i);
+                var control = VisualTreeHelper.GetChild(parent, i);
                 if (control is T)
                     return (T)control;
 
-                controlChild = GetVisualChild<T>(control);
+                var controlChild = GetVisualChild<T>(control);
                 if (controlChild != null)
                     return controlChild;
             }

@@ -29,7 +29,7 @@ namespace Printing
             printTicket.PageMediaSize = printDialog.PrintQueue
                                                     .GetPrintCapabilities()
                                                     .PageMediaSizeCapability
-                                                    .SingleOrDefault(papaerSize => papaerSize.PageMediaSizeName == Settings.PaperSizeName);
+                                                    .SingleOrDefault(paperSize => paperSize.PageMediaSizeName == Settings.PaperSizeName);
 
             if (printDialog.ShowDialog() == true)
             {
