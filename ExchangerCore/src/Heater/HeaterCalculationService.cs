@@ -31,9 +31,9 @@ namespace ExchangerCore.Heater
 
 		private double _crossSectionPerTube;
 
-		private double _dhTube;
+		private double _innerDiameter;
 
-		private double _dTube;
+		private double _hydraulicDiameter;
 
 		private double _tubeDiameterEffective;
 
@@ -261,8 +261,8 @@ namespace ExchangerCore.Heater
 			_crossSectionPerTube = (semiAxisA - tubeThickness) * (semiAxisB - tubeThickness) * Math.PI / 1000000;
 			// Hydraulic diameter in m, equal to 4 × area over the wetted perimeter, where the
 			// perimeter is approximated by the circle-equivalent diameter less twice the wall.
-			_dTube = 4 * (semiAxisA - tubeThickness) * (semiAxisB - tubeThickness) / (_circleDiametermm - 2 * tubeThickness) / 1000;
-			_dhTube = (_circleDiametermm - 2 * tubeThickness) / 1000;
+			_hydraulicDiameter = 4 * (semiAxisA - tubeThickness) * (semiAxisB - tubeThickness) / (_circleDiametermm - 2 * tubeThickness) / 1000;
+			_innerDiameter = (_circleDiametermm - 2 * tubeThickness) / 1000;
 			var outerHydraulicDiametermm = 4 * semiAxisA * semiAxisB * Math.PI / ellipsePerimetermm;
 			_tubeDiameterEffective = outerHydraulicDiametermm / 1000 + 2 * technicalData.Protection.Thickness;
 			_ellipsePerimeter = ellipsePerimetermm / 1000;
@@ -378,8 +378,8 @@ namespace ExchangerCore.Heater
 		private static double GetPressureLoss(double dischargeCoefficient, double density, double velocity)
 			=> dischargeCoefficient * density * velocity * velocity / 2;
 
-		private static double GetReynoldsNumber(double flowSpeed, double l, double density, double viscosity)
-			=> flowSpeed * l * density / viscosity;
+		private static double GetReynoldsNumber(double flowSpeed, double length, double density, double viscosity)
+			=> flowSpeed * length * density / viscosity;
 
 		/// <summary>
 		/// Returns the largest of the laminar (64/Re), Blasius, Hermann, smooth-pipe
@@ -600,7 +600,7 @@ namespace ExchangerCore.Heater
 		/// configuration.
 		/// </summary>
 		private void PostCalculation(int tubeRowsOnDepth, int circuitsCount, double finSpacingmm, double finWidthmm,
-			double surfaceReserve, double surfaceRequired, double surfacePresent, double fa, double kCoeff,
+			double surfaceReserve, double surfaceRequired, double surfacePresent, double surfacePerTube, double kCoeff,
 			double collectorCovermm)
 		{
 			var technicalData = _model.TechnicalData;
@@ -677,7 +677,7 @@ namespace ExchangerCore.Heater
 			_model.Environment.AverageTempDiffPercent = 100.0 * _model.Environment.AverageTempDiff /
 														GetDtmCounterCurrentFlow();
 			technicalData.BypassAirTubesFins = _bypassAirTubesFins;
-			var areaRatio = fa / (_dhTube * fin.Spacing / 1000.0 * Math.PI);
+			var areaRatio = surfacePerTube / (_innerDiameter * fin.Spacing / 1000.0 * Math.PI);
 			technicalData.HeatTransferTubesFins = Math.Pow(1.0 - Math.Exp(-fin.Thickness *
 						   fin.Unit.Metal.ThermalConductivity / areaRatio),
 							   0.25);
@@ -711,7 +711,7 @@ namespace ExchangerCore.Heater
 				technicalData.Fin.Height * technicalData.Fin.Width / 1000000);
 			// GetPrice also sets technicalData.Weight, and it reads the fin, frame and collector
 			// values written above, so it must be called last.
-			_price.PriceBase = GetPrice(fa) / _price.ExchangeRate;
+			_price.PriceBase = GetPrice(surfacePerTube) / _price.ExchangeRate;
 		}
 
 		/// <summary>
@@ -800,7 +800,7 @@ namespace ExchangerCore.Heater
 		/// material and labour cost with overhead and management factors, times a risk factor that
 		/// moves from MaximalRisk toward MinimalRisk as cost grows.
 		/// </summary>
-		private double GetPrice(double fa)
+		private double GetPrice(double surfacePerTube)
 		{
 			var technicalData = _model.TechnicalData;
 			var tube = technicalData.Tube;
@@ -827,7 +827,7 @@ namespace ExchangerCore.Heater
 			var frameArea = 2 * (frame.Height * frameLength - fin.Height * fin.Width) +
 					   2 * (fin.Height + fin.Width) * (frame.Depth + 10);
 			var frameMass = frameArea * frame.Thickness * frame.Unit.Metal.Density / 1000000000;
-			var protectionAreaFins = fa * tube.Total * fin.Width / fin.Spacing * 1000000;
+			var protectionAreaFins = surfacePerTube * tube.Total * fin.Width / fin.Spacing * 1000000;
 			var protectionAreaFrame = frameArea * 2;
 			var protectionAreaCollector = collector.Diameter * Math.PI * (fin.Height + 150) * 2;
 			var protectionArea = (protectionAreaFins + protectionAreaFrame + protectionAreaCollector) / 1000000;
@@ -902,17 +902,16 @@ namespace ExchangerCore.Heater
 			var finWidth = _finWidthmm / 1000.0;
 			GetGradientTotal(finSpacing, finWidth, circuitsCount, tubeRowsOnDepth, out var kMean,
 				out var kInlet, out var kOutlet);
-			var dTube = _dTube;
-			var tubeFunc = new Func<double, double>(x => _tubeCouplingInSeries * x * finWidth / dTube + _tubeCouplingInSeries);
+			var tubeFunc = new Func<double, double>(x => _tubeCouplingInSeries * x * finWidth / _hydraulicDiameter + _tubeCouplingInSeries);
 			var tubeFuncMean = new Func<double, double>(x =>
-				_tubeCouplingInSeries * x * finWidth / dTube + _tubeCouplingInSeries - 1.0);
+				_tubeCouplingInSeries * x * finWidth / _hydraulicDiameter + _tubeCouplingInSeries - 1.0);
 			var logDropInlet = Math.Log(
 				GetPressureDrop(_massflow, _liquidInlet.Density, _liquidInlet.Viscosity,
-					_model.TechnicalData.Tube.Unit.Metal.Roughness / 1000, crossSectionTubes, dTube, 1.0, tubeFunc));
+					_model.TechnicalData.Tube.Unit.Metal.Roughness / 1000, crossSectionTubes, _hydraulicDiameter, 1.0, tubeFunc));
 			var logDropMean = Math.Log(GetPressureDrop(_massflow, _liquid.Density, _liquid.Viscosity,
-				_model.TechnicalData.Tube.Unit.Metal.Roughness / 1000, crossSectionTubes, dTube, 1.0, tubeFuncMean));
+				_model.TechnicalData.Tube.Unit.Metal.Roughness / 1000, crossSectionTubes, _hydraulicDiameter, 1.0, tubeFuncMean));
 			var logDropOutlet = Math.Log(GetPressureDrop(_massflow, _liquidOutlet.Density, _liquidOutlet.Viscosity,
-				_model.TechnicalData.Tube.Unit.Metal.Roughness / 1000, crossSectionTubes, dTube, 1.0, tubeFunc));
+				_model.TechnicalData.Tube.Unit.Metal.Roughness / 1000, crossSectionTubes, _hydraulicDiameter, 1.0, tubeFunc));
 			var zoneCount = _dtmZones.Length;
 			var qZone = _capacity / zoneCount;
 			var tin = AgentTemperatureInlet;
@@ -1002,7 +1001,7 @@ namespace ExchangerCore.Heater
 							  (tubeThickness / thermalConductivity + protectionThickness / protectionConductivity);
 			var surfacePerTube = (2 * _finSurface * (tube.IntervalOnHeight * tube.IntervalOnDepth - tube.DiameterDA * tube.DiameterDa * Math.PI / 4) +
 						_ellipsePerimeter * (finSpacing * 1000 - _model.TechnicalData.Fin.Thickness) * 1000) / 1000000;
-			var tubeInnerSurface = _dhTube * finSpacing * Math.PI;
+			var tubeInnerSurface = _innerDiameter * finSpacing * Math.PI;
 			var areaRatio = surfacePerTube / tubeInnerSurface;
 			var finSpacingmm = finSpacing * 1000;
 			var intervalHTubes = tube.IntervalOnHeight;
@@ -1144,25 +1143,24 @@ namespace ExchangerCore.Heater
 		/// </summary>
 		private double GetInletGradient(ILiquid liquid, int circuitsCount, double finWidth, double areaRatio)
 		{
-			var dTube = _dTube;
 			var crossSection = circuitsCount * _crossSectionPerTube;
-			var reFluid = GetReynoldsNumber(_massflow / liquid.Density / crossSection, dTube, liquid.Density,
+			var reFluid = GetReynoldsNumber(_massflow / liquid.Density / crossSection, _hydraulicDiameter, liquid.Density,
 				liquid.Viscosity);
 			var dragFactor = Math.Pow(1.82 * Math.Log10(reFluid) - 1.64, -2.0) / 8;
 			var nusseltTurbulent = dragFactor * (reFluid - 1000.0) * liquid.Prandtl /
 					   (1 + 12.7 * Math.Sqrt(dragFactor) * (Math.Pow(liquid.Prandtl, 2.0 / 3) - 1));
 			var nusseltLaminar = Math.Pow(Math.Pow(3.66, 3) +
-						 Math.Pow(1.61, 3) * reFluid * liquid.Prandtl * dTube / finWidth,
+						 Math.Pow(1.61, 3) * reFluid * liquid.Prandtl * _hydraulicDiameter / finWidth,
 							   1.0 / 3);
-			var nusseltEntry = 0.664 * Math.Pow(liquid.Prandtl, 1.0 / 3) * Math.Sqrt(reFluid * dTube / finWidth);
-			var alpha = new[] { nusseltTurbulent, nusseltLaminar, nusseltEntry }.Max() * liquid.ThermalConductivity / dTube;
+			var nusseltEntry = 0.664 * Math.Pow(liquid.Prandtl, 1.0 / 3) * Math.Sqrt(reFluid * _hydraulicDiameter / finWidth);
+			var alpha = new[] { nusseltTurbulent, nusseltLaminar, nusseltEntry }.Max() * liquid.ThermalConductivity / _hydraulicDiameter;
 			var tubeTemperatureEntryD = 0.0;
 			var finParameter = tubeTemperatureEntryD == 0 ? 1e-07 : tubeTemperatureEntryD * Math.Sqrt(2 * alpha /
 															_model.TechnicalData.Tube.Unit.Metal.ThermalConductivity /
 															tubeTemperatureEntryD);
 			var tubeTemperature = Math.Tanh(finParameter) / finParameter;
 			var boundaryLayerHeightFluid = 0.0;
-			var innerPerimeter = _dhTube * Math.PI;
+			var innerPerimeter = _innerDiameter * Math.PI;
 			var alphaCorrected = alpha * (1 - (1 - tubeTemperature) * boundaryLayerHeightFluid / innerPerimeter);
 			return areaRatio / alphaCorrected;
 		}
