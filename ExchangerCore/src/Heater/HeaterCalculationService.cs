@@ -451,8 +451,8 @@ namespace ExchangerCore.Heater
 						_tubeCouplingInSeries, tubeRowsOnDepth,
 						Math.Max(1.0, tubeRowsOnDepth * tubeRowsOnDepth / _tubeCouplingInSeries)
 					}.Min() / tubeRowsOnDepth));
-			// Linear interpolation between table entries; for example, 2.4 rows gives wgs[1] +
-			// 0.4·(wgs[2] − wgs[1]).
+			// Linear interpolation between table entries; for example, 2.4 rows gives
+			// efficiencies[1] + 0.4·(efficiencies[2] − efficiencies[1]).
 			var efficiencyEffective = _efficiencies[(int)rowsEffective - 1] + (rowsEffective - (int)rowsEffective) * (_efficiencies[(int)rowsEffective] - _efficiencies[(int)rowsEffective - 1]);
 			// Vent drains are only counted for an even row count whose passes in series cover the
 			// depth: rows/2 − 1, so 4 rows gives 1.
