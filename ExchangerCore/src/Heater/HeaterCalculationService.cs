@@ -725,14 +725,14 @@ namespace ExchangerCore.Heater
 			var technicalData = _model.TechnicalData;
 			var intervalH = technicalData.Tube.IntervalOnHeight;
 			var intervalV = technicalData.Tube.IntervalOnDepth;
-			var finThickness = 0.2;
+			var finThicknessmm = 0.2;
 			var finWidth = _finWidthmm;
 			var tubeRowsOnHeight = technicalData.Tube.RowsHeight;
-			var spacingFree = finSpacingmm - finThickness;
+			var spacingFree = finSpacingmm - finThicknessmm;
 			var intervalHTubes = _model.TechnicalData.Fin.Stamping.Coupling == Coupling.OnDepth ? intervalV : intervalH;
 			var faceHeight = tubeRowsOnHeight * intervalH;
 			var crossSectionSmooth = intervalHTubes * spacingFree;
-			var finThicknessEffective = finThickness * _finSurface;
+			var finThicknessEffective = finThicknessmm * _finSurface;
 			var crossSectionStamped = intervalHTubes * (finSpacingmm - finThicknessEffective);
 			var crossSectionFactor = crossSectionSmooth / crossSectionStamped;
 
